@@ -1186,6 +1186,7 @@ namespace CRM
             this.textBox_subject.Name = "textBox_subject";
             this.textBox_subject.Size = new System.Drawing.Size(458, 19);
             this.textBox_subject.TabIndex = 1;
+            this.textBox_subject.TextChanged += new System.EventHandler(this.textBox_subject_TextChanged);
             // 
             // textBox_body
             // 
@@ -1197,6 +1198,7 @@ namespace CRM
             this.textBox_body.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.textBox_body.Size = new System.Drawing.Size(491, 320);
             this.textBox_body.TabIndex = 3;
+            this.textBox_body.TextChanged += new System.EventHandler(this.textBox_body_TextChanged);
             // 
             // listView1
             // 
@@ -1425,6 +1427,7 @@ namespace CRM
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "一斉メール作成";
             this.Load += new System.EventHandler(this.MailForm_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MailForm_FormClosing);
             this.splitContainer1.Panel1.ResumeLayout(false);
             this.splitContainer1.Panel2.ResumeLayout(false);
             this.splitContainer1.Panel2.PerformLayout();
