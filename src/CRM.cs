@@ -13,6 +13,19 @@ namespace CRM
     /// </summary>
     public class CustomerData
     {
+        /// <summary>
+        /// CRM テーブルの列番号
+        /// </summary>
+        public enum EColms
+        {
+            ID, UpdateDate, Print, CustomerName, Kana, Honorifics, Sex, Birthday, Mail, HopeMail,
+            Registration, MailTo, Post, Address1, Address2, Tel1, Tel2, Fax, Phone, Mail1, Mail2, Url,
+            Joint1, Joint2, Joint3, Joint4, Honorifics1, Honorifics2, Honorifics3, Honorifics4,
+            Print1, Print2, Print3, Print4, CompanyName, CompanyKana, CompanyPost, CompanyAddress1,
+            CompanyAddress2, CompanyBelong, CompanyPosition, CompanyTEL1, CompanyTEL2, CompanyFAX,
+            CompanyPhone, CompanyMail1, CompanyMail2, CompanyURL, Mark1, Mark2, Class1, Class2,
+            Remarks, Image, CompanyCode
+        }
         #region メンバ宣言
             /// <summary>
             /// Every record starts with Id at -1 until a caller assigns a value. The counters start

@@ -583,6 +583,10 @@ namespace CRM {
 		/// </summary>
 		public int Target = -1;
 
+		public static class MenuNum {
+			public const int Address = 0, List = 1, Fax = 2;
+		}
+
 		#region Windows フォーム デザイナで生成されたコード
 		protected override void Dispose(bool disposing) {
 			if (disposing && (components != null)) {
