@@ -24,7 +24,6 @@ namespace CRM
         public string GetTEL1() { return ""; }
         public string GetMail1() { return ""; }
     }
-    public class EnvForm : Form { }
     public class FaxForm : Form { public int nSelect; }
     public class FaxEditForm : Form
     {
@@ -33,10 +32,6 @@ namespace CRM
         public int CurrentRow;
         public MyCompanyData myCompanyData;
     }
-    public class MyCompanyForm : Form { public MyCompanyData _myCompanyData { get; set; } }
-    public class ExportForm : Form { public DataGridView datagrid; }
-    public class MailSendForm : Form { public int Min, Max, Value; public MailForm mailform; }
-    public class MargeForm : Form { public string SelectText; }
     public class LayoutInfo
     {
         public List<LayoutGroup> GroupList = new List<LayoutGroup>();
