@@ -1338,6 +1338,7 @@ namespace CRM
                         case CustomerData.EColms.Honorifics3: //敬称３
                         case CustomerData.EColms.Honorifics4: //敬称４
                             // An empty or missing title gets "様" as its default.
+                            cells[j] = CSVMapDB[i, j];
                             if (CSVMapDB[i, j] == null || CSVMapDB[i, j] == "")
                             {
                                 cells[j] = "様";
@@ -1364,8 +1365,8 @@ namespace CRM
 
                         default: //文字列型
                             // Null text fields become "" so string columns never hold DBNull after
-                            // import.
-                            cells[j] = CSVMapDB[i, j];
+                            // import. CompanyCode keeps what the image case above put there.
+                            cells[j] = cells[j] ?? CSVMapDB[i, j];
                             if (cells[j] == null)
                             {
                                 cells[j] = "";

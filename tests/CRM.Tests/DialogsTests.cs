@@ -1,0 +1,198 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using CRM;
+using Xunit;
+
+namespace CRM.Tests
+{
+    public class DialogsTests
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        static object Get(object o, string name)
+        {
+            return o.GetType().GetField(name, Any).GetValue(o);
+        }
+
+        static object Call(object o, string name, params object[] args)
+        {
+            return o.GetType().GetMethod(name, Any).Invoke(o, args);
+        }
+
+        /// <summary>Fills EnvForm as a user would (keys are control names) and presses OK.</summary>
+        static void SaveSettings(params object[] values)
+        {
+            using (var env = new EnvForm())
+            {
+                Call(env, "EnvForm_Load", env, EventArgs.Empty);
+                for (int i = 0; i < values.Length; i += 2)
+                {
+                    object c = Get(env, (string)values[i]);
+                    if (c is CheckBox) ((CheckBox)c).Checked = (bool)values[i + 1];
+                    else if (c is NumericUpDown) ((NumericUpDown)c).Value = (int)values[i + 1];
+                    else if (c is ComboBox) ((ComboBox)c).SelectedIndex = (int)values[i + 1];
+                    else ((TextBox)c).Text = (string)values[i + 1];
+                }
+                Call(env, "btn_OK_Click", env, EventArgs.Empty);
+            }
+        }
+
+        [Fact]
+        public void SettingsSavedInEnvFormAreShownAgainAndReadByMailForm()
+        {
+            SaveSettings("textBox_Name", "山田商事", "textBox_Address", "info@example.jp", "textBox_SMTPServer", "smtp.example.jp",
+                "numericUpDown_SMTPPort", 587, "textBox_POPServer", "pop.example.jp", "numericUpDown_POPPort", 995,
+                "textBox_UserID", "yamada", "textBox_PassWord", "p=ss", "checkBox_POP", true, "checkBox_SSL", false,
+                "checkBox_SendTime", false, "numericUpDown_SendNumber", 20, "numericUpDown_SendSection", 3, "comboBox_QR", 1);
+
+            using (var env = new EnvForm())
+            {
+                Call(env, "EnvForm_Load", env, EventArgs.Empty);
+                Assert.Equal("p=ss", ((TextBox)Get(env, "textBox_PassWord")).Text);
+                Assert.Equal(995m, ((NumericUpDown)Get(env, "numericUpDown_POPPort")).Value);
+                Assert.False(((CheckBox)Get(env, "checkBox_SSL")).Checked);
+                Assert.True(((CheckBox)Get(env, "checkBox_POP")).Checked);
+                Assert.Equal(1, ((ComboBox)Get(env, "comboBox_QR")).SelectedIndex);
+            }
+            Assert.Contains("QR Career=sbau", File.ReadAllLines(new TextSerialize().SETTING));
+
+            using (var mail = new MailForm())
+            {
+                Call(mail, "MailForm_Load", mail, EventArgs.Empty);
+                Assert.Equal("山田商事", Get(mail, "SenderName"));
+                Assert.Equal("info@example.jp", Get(mail, "SenderAddress"));
+                Assert.Equal("smtp.example.jp", Get(mail, "SMTP_Server"));
+                Assert.Equal(587, Get(mail, "SMTP_Port"));
+                Assert.Equal("pop.example.jp", Get(mail, "POP_Server"));
+                Assert.Equal(995, Get(mail, "POP_Port"));
+                Assert.Equal("yamada", Get(mail, "UseID"));
+                Assert.Equal("p=ss", Get(mail, "Password"));
+                Assert.Equal(true, Get(mail, "POPBEFORESMTP"));
+                Assert.Equal(false, Get(mail, "ENABLESSL"));
+                Assert.Equal(false, Get(mail, "SENDCOUNT"));
+                Assert.Equal(20, Get(mail, "SENDMAX"));
+                Assert.Equal(180000, Get(mail, "WAITTIME"));
+            }
+        }
+
+        /// <summary>
+        /// A plain-text SMTP server on 127.0.0.1 that takes up to <paramref name="count"/> messages,
+        /// one a connection as SmtpClient sends them, and stops by itself after 30 seconds.
+        /// Each message is kept as "recipient\n" followed by the DATA text.
+        /// </summary>
+        static List<string> SmtpServer(int count, out int port, out Thread thread)
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            var messages = new List<string>();
+            thread = new Thread(() =>
+            {
+                var end = DateTime.Now.AddSeconds(30);
+                try
+                {
+                    while (messages.Count < count && DateTime.Now < end)
+                    {
+                        if (!listener.Pending()) { Thread.Sleep(50); continue; }
+                        using (var client = listener.AcceptTcpClient())
+                        {
+                            client.ReceiveTimeout = 10000;
+                            var stream = client.GetStream();
+                            var reader = new StreamReader(stream, Encoding.ASCII);
+                            var writer = new StreamWriter(stream, Encoding.ASCII) { NewLine = "\r\n", AutoFlush = true };
+                            writer.WriteLine("220 localhost");
+                            string line, to = "";
+                            while ((line = reader.ReadLine()) != null)
+                            {
+                                string cmd = line.ToUpperInvariant();
+                                if (cmd.StartsWith("EHLO")) writer.WriteLine("250 localhost");
+                                else if (cmd.StartsWith("RCPT TO:")) { to = line.Substring(8).Trim('<', '>', ' '); writer.WriteLine("250 OK"); }
+                                else if (cmd == "DATA")
+                                {
+                                    writer.WriteLine("354 go ahead");
+                                    var data = new StringBuilder();
+                                    while ((line = reader.ReadLine()) != null && line != ".") data.Append(line).Append("\r\n");
+                                    lock (messages) messages.Add(to + "\n" + data);
+                                    writer.WriteLine("250 OK");
+                                }
+                                else if (cmd == "QUIT") { writer.WriteLine("221 bye"); break; }
+                                else writer.WriteLine("250 OK");
+                            }
+                        }
+                    }
+                }
+                finally { listener.Stop(); }
+            });
+            thread.IsBackground = true;
+            thread.Start();
+            return messages;
+        }
+
+        [Fact]
+        public void BulkMailReachesEachOptedInCustomerWithMergedFields()
+        {
+            int port;
+            Thread server;
+            List<string> messages = SmtpServer(2, out port, out server);
+            SaveSettings("textBox_Name", "山田商事", "textBox_Address", "info@example.jp", "textBox_SMTPServer", "127.0.0.1",
+                "numericUpDown_SMTPPort", port, "checkBox_POP", false, "checkBox_SSL", false);
+
+            var ds = new CRMDataSet();
+            Customer(ds, "山田太郎", "taro@example.jp", true);
+            Customer(ds, "鈴木花子", "hanako@example.jp", false);
+            Customer(ds, "佐藤次郎", "jiro@example.jp", true);
+            using (var mail = new MailForm())
+            {
+                mail.crmDataSet1 = ds;
+                Call(mail, "MailForm_Load", mail, EventArgs.Empty);
+                ((TextBox)Get(mail, "textBox_subject")).Text = "ご案内";
+                ((TextBox)Get(mail, "textBox_body")).Text = "%名前%\r\n%会社名%";
+                Exception error = null;
+                // MailForm.Send runs on a worker thread in the program too.
+                var send = new Thread(() => { try { Call(mail, "Send"); } catch (Exception e) { error = e; } });
+                send.Start();
+                // Send asks about a log file and reports the end in message boxes: answer them No/OK.
+                for (int i = 0; i < 300 && !send.Join(200); i++)
+                {
+                    var forms = new List<Form>();
+                    foreach (Form f in Application.OpenForms) forms.Add(f);
+                    foreach (Form f in forms)
+                    {
+                        if (f.GetType().Name == "MessageBoxForm")
+                            f.BeginInvoke((MethodInvoker)delegate { f.DialogResult = DialogResult.No; });
+                    }
+                }
+                Assert.False(send.IsAlive);
+                Assert.Null(error);
+            }
+            server.Join(5000);
+            Assert.Equal(2, messages.Count);
+            var iso = Encoding.GetEncoding("iso-2022-jp");
+            Assert.StartsWith("taro@example.jp\n", messages[0]);
+            Assert.Contains("山田太郎様\r\n山田太郎商事", iso.GetString(Encoding.ASCII.GetBytes(messages[0])));
+            Assert.StartsWith("jiro@example.jp\n", messages[1]);
+            Assert.Contains("佐藤次郎様\r\n佐藤次郎商事", iso.GetString(Encoding.ASCII.GetBytes(messages[1])));
+        }
+
+        static void Customer(CRMDataSet ds, string name, string mail, bool hope)
+        {
+            CustomerData data = new CustomerData();
+            data.Name = name;
+            data.Mail = mail;
+            data.HopeMail = hope;
+            data.CompanyName = name + "商事";
+            data.Kana = "ﾔﾏﾀﾞ";
+            data.Remarks = "備考";
+            data.CompanyCode = "C-" + name;
+            ds.CRM.Rows.Add(data.GetObject());
+        }
+    }
+}
