@@ -25,14 +25,6 @@ namespace CRM
         public string GetMail1() { return ""; }
     }
     public class EnvForm : Form { }
-    public class FaxForm : Form { public int nSelect; }
-    public class FaxEditForm : Form
-    {
-        public int nSelect;
-        public CRMDataSet crmDataSet1;
-        public int CurrentRow;
-        public MyCompanyData myCompanyData;
-    }
     public class MyCompanyForm : Form { public MyCompanyData _myCompanyData { get; set; } }
     public class ExportForm : Form { public DataGridView datagrid; }
     public class MailSendForm : Form { public int Min, Max, Value; public MailForm mailform; }

@@ -1,0 +1,79 @@
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace CRM.Tests
+{
+    public class FaxTests
+    {
+        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        static object Field(object o, string name)
+        {
+            return o.GetType().GetField(name, Private).GetValue(o);
+        }
+
+        [Fact]
+        public void PrintedCoverSheetCarriesBothPartiesAndRemarks()
+        {
+            CustomerData customer = new CustomerData();
+            customer.Name = "山田 太郎";
+            customer.Honorifics = "様";
+            customer.CompanyName = "株式会社テスト商事";
+            customer.CompanyFAX = "03-1111-2222";
+            CRMDataSet ds = new CRMDataSet();
+            ds.CRM.Rows.Add(customer.GetObject());
+            MyCompanyData me = new MyCompanyData();
+            me.Name = "佐藤 花子";
+            me.Company = "サンプル工業株式会社";
+            me.Tel = "03-3333-4444";
+
+            // Both shipped templates (Template\Fax1.txt, Fax2.txt beside CRM.exe, Shift_JIS).
+            for (int n = 0; n < 2; n++)
+            {
+                FaxEditForm form = new FaxEditForm();
+                form.nSelect = n;
+                form.crmDataSet1 = ds;
+                form.CurrentRow = 0;
+                form.myCompanyData = me;
+                form.Show();
+                ((TextBox)Field(form, "textBox_Bikou")).Text = "見積書を送付します。\r\nご確認ください。";
+
+                // No printer under Mono, so the print handler gets a page drawn on a bitmap.
+                using (Bitmap page = new Bitmap(827, 1169))
+                using (Graphics g = Graphics.FromImage(page))
+                {
+                    PrintPageEventArgs e = new PrintPageEventArgs(g, new Rectangle(100, 100, 627, 969),
+                        new Rectangle(0, 0, 827, 1169), new PageSettings());
+                    typeof(FaxEditForm).GetMethod("printDocument1_PrintPage", Private).Invoke(form, new object[] { null, e });
+                }
+
+                CrmTemplate t = (CrmTemplate)Field(form, "crmTemplate1");
+                string param = string.Join("\n", (List<string>)Field(t, "ParamLines"));
+                Assert.Contains("ToCompany,\"株式会社テスト商事\"", param);
+                Assert.Contains("ToName,\"山田 太郎 様\"", param);
+                Assert.Contains("ToFax,\"03-1111-2222\"", param);
+                Assert.Contains("FromCompany,\"サンプル工業株式会社\"", param);
+                Assert.Contains("FromName,\"佐藤 花子\"", param);
+                Assert.Contains("FromTel,\"03-3333-4444\"", param);
+
+                // Every key the template draws is one the form writes; Bikou reads from the 10th character.
+                MethodInfo getParamLine = typeof(CrmTemplate).GetMethod("GetParamLine", Private);
+                foreach (string line in (List<string>)Field(t, "TemplateList"))
+                {
+                    string[] cols = CrmTemplate.GetCSV(line);
+                    if (cols[0].StartsWith("Frame") || cols[0] == "Bikou")
+                    {
+                        Assert.NotEqual("", getParamLine.Invoke(t, new object[] { cols[1] }));
+                    }
+                }
+                Assert.Equal("見積書を送付します。\r\nご確認ください。",
+                    ((string)getParamLine.Invoke(t, new object[] { "Bikou" })).Substring(9));
+                form.Close();
+            }
+        }
+    }
+}
