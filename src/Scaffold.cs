@@ -8,22 +8,6 @@ using System.Windows.Forms;
 
 namespace CRM
 {
-    public class SearchGridView : DataGridView
-    {
-        public int Kind, Kind2, AndOr, Val, Val2;
-        public string SelectItem, SelectItem2, SearchStr, SearchStr2;
-        public CustomerDataControl CDC;
-        public int SearchUp(int last) { return -1; }
-        public int SearchDown(int first) { return -1; }
-    }
-    public class CustomerAddressTabControl : TabControl
-    {
-        public CustomerDataControl datacontrol;
-        public CustomerData TabGetData() { return new CustomerData(); }
-        public void TabSetData(CustomerData data) { }
-        public string GetTEL1() { return ""; }
-        public string GetMail1() { return ""; }
-    }
     public class EnvForm : Form { }
     public class FaxForm : Form { public int nSelect; }
     public class FaxEditForm : Form
