@@ -38,6 +38,40 @@ namespace CRM
 			return Search(first, 1);
 		}
 
+		/// <summary>
+		/// MultiSelect が false のとき、コードで選択した行だけを選択状態にする (Mono は前の選択を残す)。
+		/// </summary>
+		protected override void SetSelectedRowCore(int rowIndex, bool selected)
+		{
+			if (selected && !MultiSelect) ClearSelection();
+			base.SetSelectedRowCore(rowIndex, selected);
+		}
+
+		/// <summary>
+		/// データに結び付いた行を削除するとき、元の行も削除する (Mono は表示行だけを消す)。
+		/// </summary>
+		protected override DataGridViewRowCollection CreateRowsInstance()
+		{
+			return new BoundRowCollection(this);
+		}
+
+		private class BoundRowCollection : DataGridViewRowCollection
+		{
+			public BoundRowCollection(DataGridView grid) : base(grid) { }
+
+			public override void Remove(DataGridViewRow dataGridViewRow)
+			{
+				RemoveAt(dataGridViewRow.Index);
+			}
+
+			public override void RemoveAt(int index)
+			{
+				DataRowView item = this[index].DataBoundItem as DataRowView;
+				if (item == null) base.RemoveAt(index);
+				else item.Delete();
+			}
+		}
+
 		private int Search(int start, int step)
 		{
 			// 検索する順に行をコピーし、抽出と同じ条件で絞り込む
