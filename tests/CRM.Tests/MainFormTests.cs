@@ -59,6 +59,36 @@ namespace CRM.Tests
             return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
         }
 
+        /// <summary>Answers the next file dialog with this path, as typing it and pressing Open/Save does.</summary>
+        internal static IDisposable AnswerFile(string path)
+        {
+            Timer timer = new Timer();
+            timer.Interval = 200;
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (!f.Modal) continue;
+                    Find<ComboBox>(f, c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                    Find<Button>(f, b => b.Text == "Open" || b.Text == "Save").PerformClick();
+                    break;
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        private static T Find<T>(Control parent, Predicate<T> match) where T : Control
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is T && match((T)c)) return (T)c;
+                T inner = Find<T>(c, match);
+                if (inner != null) return inner;
+            }
+            return null;
+        }
+
         /// <summary>The CRM table as stored in the profile's CRM.mdb.</summary>
         internal static CRMDataSet.CRMDataTable Stored()
         {
@@ -73,17 +103,67 @@ namespace CRM.Tests
         public void AddTypeAndSave()
         {
             MainForm form = Open();
+            AddCustomers(form, "青木 一郎", "井上 二郎", "上田 三郎");
+            Assert.Equal(new[] { "青木 一郎", "井上 二郎", "上田 三郎" }, Array.ConvertAll(Stored().Select(), r => (string)r["CustomerName"]));
+            Field<TextBox>(Field<CustomerDataControl>(form, "customerDataControl1"), "txt_Kana").Text = "ｳｴﾀﾞ";
+            Click(form, "btn_Save_Click");
+            Assert.Equal("ｳｴﾀﾞ", Stored().Rows[2]["Kana"]);
+            Assert.True(form.IsDisposed);
+        }
+
+        /// <summary>Adds customers with these names through the editor, as 追加 and typing do.</summary>
+        internal static void AddCustomers(MainForm form, params string[] names)
+        {
             CustomerDataControl editor = Field<CustomerDataControl>(form, "customerDataControl1");
-            string[] names = { "青木 一郎", "井上 二郎", "上田 三郎" };
             foreach (string name in names)
             {
                 Call(form, "AddData");
                 Field<TextBox>(editor, "txt_CustomerName").Text = name;
-                Call(editor, "SaveAll");
+                Call(editor, "Item_Leave", null, EventArgs.Empty);
             }
-            Call(form, "SaveCustomerData");
-            CRMDataSet.CRMDataTable stored = Stored();
-            Assert.Equal(names, Array.ConvertAll(stored.Select(), r => (string)r["CustomerName"]));
+        }
+
+        [Fact]
+        public void NavigationAndSortingMoveTheEditor()
+        {
+            MainForm form = Open();
+            AddCustomers(form, "C", "A", "B");
+            TextBox name = Field<TextBox>(Field<CustomerDataControl>(form, "customerDataControl1"), "txt_CustomerName");
+            Label counter = Field<Label>(form, "lbl_Select");
+            string seen = "";
+            foreach (string button in new[] { "btn_toFirstData", "btn_toNextData", "btn_toNextData", "btn_toNextData", "btn_toBeforeData", "btn_toLastData" })
+            {
+                Call(form, "btn_MoveData_Click", Field<Button>(form, button), EventArgs.Empty);
+                seen += name.Text + counter.Text + " ";
+            }
+            Assert.Equal("C1/3 A2/3 B3/3 B3/3 A2/3 B3/3 ", seen);
+
+            DataGridView grid = Field<DataGridView>(form, "CustomerDataGridView");
+            grid.Sort(grid.Columns["CustomerName"], System.ComponentModel.ListSortDirection.Ascending);
+            Call(form, "btn_MoveData_Click", Field<Button>(form, "btn_toFirstData"), EventArgs.Empty);
+            Assert.Equal("A", name.Text);
+            grid.Sort(grid.Columns["CustomerName"], System.ComponentModel.ListSortDirection.Descending);
+            grid.Sort(grid.Columns["CustomerName"], System.ComponentModel.ListSortDirection.Ascending);
+            Call(form, "btn_MoveData_Click", Field<Button>(form, "btn_toFirstData"), EventArgs.Empty);
+            Assert.Equal("C", name.Text);
+            form.Close();
+        }
+
+        [Fact]
+        public void PictureIsReadAndRemoved()
+        {
+            MainForm form = Open();
+            AddCustomers(form, "A");
+            string picture = Path.Combine(Path.GetTempPath(), "crm-test.png");
+            using (var bmp = new System.Drawing.Bitmap(4, 4)) bmp.Save(picture);
+            CustomerDataControl editor = Field<CustomerDataControl>(form, "customerDataControl1");
+            using (AnswerFile(picture)) Click(editor, "btn_ReadImage_Click");
+            string id = Stored().Rows[0]["ID"].ToString();
+            Assert.Equal(id, Stored().Rows[0]["Image"]);
+            Assert.True(File.Exists(Path.Combine(DataFolder, "Picture", id)));
+            Click(editor, "btn_DeleteImage_Click");
+            Assert.Equal("", Stored().Rows[0]["Image"]);
+            Assert.False(File.Exists(Path.Combine(DataFolder, "Picture", id)));
             form.Close();
         }
 
@@ -91,14 +171,8 @@ namespace CRM.Tests
         public void CopyDeleteAndReset()
         {
             MainForm form = Open();
-            CustomerDataControl editor = Field<CustomerDataControl>(form, "customerDataControl1");
             DataGridView grid = Field<DataGridView>(form, "CustomerDataGridView");
-            foreach (string name in new[] { "A", "B" })
-            {
-                Call(form, "AddData");
-                Field<TextBox>(editor, "txt_CustomerName").Text = name;
-                Call(editor, "SaveAll");
-            }
+            AddCustomers(form, "A", "B");
             grid.Rows[0].Selected = true;
             using (Answer(DialogResult.OK)) Click(form, "btn_Copy_Click");
             Assert.Equal(new[] { "A", "B", "A" }, Array.ConvertAll(Stored().Select(), r => (string)r["CustomerName"]));
