@@ -1540,7 +1540,7 @@ namespace CRM
         {
             // データファイル名
             string s = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-            FileName = s + @"\SampleSoft\CRM\Sender.ini";
+            FileName = s + @"\SampleWorks\CRM\Sender.ini";
         }
         /// <summary>
         /// Reads seven lines in exactly the order Save writes them: the six flags, then the
@@ -1588,8 +1588,8 @@ namespace CRM
             System.IO.StreamWriter fp = null;
             try
             {
-                // The target folder is not created here. If it does not exist, the writer throws
-                // and the catch below discards the error, so nothing is saved.
+                // The folder is the one MainForm creates at start-up; it is not created here, so
+                // without it the writer throws and the catch below discards the error.
                 fp = new System.IO.StreamWriter(FileName, false, Encoding.GetEncoding("Shift_JIS"));
                 // bool.ToString writes True or False, which bool.Parse in Load reads back
                 // case-insensitively, so the round trip keeps each flag.
