@@ -189,7 +189,11 @@ namespace CRM
         /// </summary>
         private void button_OK_Click(object sender, EventArgs e)
         {
-            if (bTate)
+            if (this.comboBox_fontname.SelectedItem == null)
+            {
+                // 未インストールのフォントは選べないので、元のフォント名のまま
+            }
+            else if (bTate)
             {
                 SelObj.FontName = "@" + this.comboBox_fontname.SelectedItem.ToString();
             }

@@ -62,24 +62,23 @@ namespace IDJet
 		protected void DrawLines(Graphics g, RectangleF dst, float scale, List<string> lines, List<float> sizes)
 		{
 			bool bTate = FontName.StartsWith("@");
-			FontFamily ff = Utils.GetFamily(FontName);
-			FontStyle style = Utils.GetStyle(ff, FonyStyle);
-
-			float across = 0, along = 0;
-			for (int i = 0; i < lines.Count; i++)
-			{
-				across += sizes[i] * LineSpace;
-				float len = bTate ? lines[i].Length : Utils.TextWidth(lines[i], ff, style);
-				along = Math.Max(along, len * sizes[i]);
-			}
-			if (across <= 0 || along <= 0)
-				return;
-			float em = bTate ? Math.Min(dst.Width / across, dst.Height / along)
-				: Math.Min(dst.Height / across, dst.Width / along);
-			em = Math.Min(em, FontSizeMax / 10f * scale) * Step[Math.Abs(FontSize) % 3];
-
+			using (FontFamily ff = Utils.GetFamily(FontName))
 			using (GraphicsPath path = new GraphicsPath())
 			{
+				FontStyle style = Utils.GetStyle(ff, FonyStyle);
+				float across = 0, along = 0;
+				for (int i = 0; i < lines.Count; i++)
+				{
+					across += sizes[i] * LineSpace;
+					float len = bTate ? lines[i].Length : Utils.TextWidth(lines[i], ff, style);
+					along = Math.Max(along, len * sizes[i]);
+				}
+				if (across <= 0 || along <= 0)
+					return;
+				float em = bTate ? Math.Min(dst.Width / across, dst.Height / along)
+					: Math.Min(dst.Height / across, dst.Width / along);
+				em = Math.Min(em, FontSizeMax / 10f * scale) * Step[Math.Abs(FontSize) % 3];
+
 				float pos = 0;
 				for (int i = 0; i < lines.Count; i++)
 				{

@@ -28,13 +28,13 @@ namespace IDJet
 
 		public override void Draw(Graphics g, RectangleF dst, float scale)
 		{
-			FontFamily ff = Utils.GetFamily(FontName);
-			FontStyle style = Utils.GetStyle(ff, FonyStyle);
 			float gap = Gap * scale;
 			float cell = (dst.Width - gap) / 7;
 			float em = Math.Min(dst.Height * 0.75f, cell * 1.2f);
+			using (FontFamily ff = Utils.GetFamily(FontName))
 			using (GraphicsPath path = new GraphicsPath())
 			{
+				FontStyle style = Utils.GetStyle(ff, FonyStyle);
 				for (int i = 0; i < DrawText.Length && i < 7; i++)
 				{
 					float cx = dst.Left + cell * i + cell / 2 + (i >= 3 ? gap : 0);
@@ -50,12 +50,12 @@ namespace IDJet
 		public void DrawLine(Graphics g, RectangleF rect)
 		{
 			string s = DrawText.Length > 3 ? DrawText.Insert(3, "-") : DrawText;
-			FontFamily ff = Utils.GetFamily(FontName);
-			FontStyle style = Utils.GetStyle(ff, FonyStyle);
-			float w = Utils.TextWidth(s, ff, style);
-			float em = w > 0 ? Math.Min(rect.Height, rect.Width / w) : rect.Height;
+			using (FontFamily ff = Utils.GetFamily(FontName))
 			using (GraphicsPath path = new GraphicsPath())
 			{
+				FontStyle style = Utils.GetStyle(ff, FonyStyle);
+				float w = Utils.TextWidth(s, ff, style);
+				float em = w > 0 ? Math.Min(rect.Height, rect.Width / w) : rect.Height;
 				Utils.AddText(path, s, ff, style, em, rect.Location);
 				g.FillPath(Brushes.Black, path);
 			}

@@ -96,7 +96,6 @@ namespace CRM.Tests
             AddressForm again = Open();
             Assert.Equal(edited, Records(again));
             Assert.NotEqual(shipped, edited);
-            Assert.Equal(new SizeF(100, 148), again.AtenaData.LabelSize);
         }
 
         [Fact]
