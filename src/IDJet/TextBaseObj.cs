@@ -7,18 +7,11 @@ namespace IDJet
 {
 	/// <summary>
 	/// A block of text lines fitted into its frame. Record: "Tag,Side,X,Y,W,H,FontName,FontStyle,
-	/// FontSizeMax,FontSize"; FontSizeMax is in 0.1 mm and FontSize is a size code below.
+	/// FontSizeMax,FontSize"; FontSizeMax is in 0.1 mm; FontSize is 0-2 (small, default, large) for
+	/// vertical layouts and 3-5 for horizontal ones.
 	/// </summary>
 	public abstract class TextBaseObj : FontObj
 	{
-		// 0-2: 縦書き用の組（小さめ・標準・大きめ）、3-5: 横書き用の組
-		public const int ADRFONT_SMALLMAX = 0;
-		public const int ADRFONT_DEFAULTMAX = 1;
-		public const int ADRFONT_LARGEMAX = 2;
-		public const int ADRFONT_SMALLMIN = 3;
-		public const int ADRFONT_DEFAULTMIN = 4;
-		public const int ADRFONT_LARGEMIN = 5;
-
 		public int FontSizeMax;
 		public int FontSize;
 
