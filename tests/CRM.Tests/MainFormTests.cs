@@ -1,0 +1,187 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using CRM;
+using Xunit;
+
+namespace CRM.Tests
+{
+    public class MainFormTests
+    {
+        internal static readonly string DataFolder = Path.Combine(
+            Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "SampleWorks", "CRM");
+
+        /// <summary>The main window on a fresh profile, loaded as the program starts it.</summary>
+        internal static MainForm Open()
+        {
+            if (Directory.Exists(DataFolder)) Directory.Delete(DataFolder, true);
+            MainForm form = new MainForm();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        internal static object Call(object target, string method, params object[] args)
+        {
+            foreach (MethodInfo m in target.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
+            {
+                if (m.Name == method && m.GetParameters().Length == args.Length) return m.Invoke(target, args);
+            }
+            throw new MissingMethodException(method);
+        }
+
+        /// <summary>A button handler as a click calls it.</summary>
+        internal static void Click(object target, string handler)
+        {
+            Call(target, handler, null, EventArgs.Empty);
+        }
+
+        /// <summary>Answers every modal dialog (message boxes included) that opens while it lives.</summary>
+        internal static IDisposable Answer(DialogResult result)
+        {
+            Timer timer = new Timer();
+            timer.Interval = 200;
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.Modal) { f.DialogResult = result; break; }
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        internal static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+
+        /// <summary>Answers the next file dialog with this path, as typing it and pressing Open/Save does.</summary>
+        internal static IDisposable AnswerFile(string path)
+        {
+            Timer timer = new Timer();
+            timer.Interval = 200;
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (!f.Modal) continue;
+                    Find<ComboBox>(f, c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                    Find<Button>(f, b => b.Text == "Open" || b.Text == "Save").PerformClick();
+                    break;
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        private static T Find<T>(Control parent, Predicate<T> match) where T : Control
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is T && match((T)c)) return (T)c;
+                T inner = Find<T>(c, match);
+                if (inner != null) return inner;
+            }
+            return null;
+        }
+
+        /// <summary>The CRM table as stored in the profile's CRM.mdb.</summary>
+        internal static CRMDataSet.CRMDataTable Stored()
+        {
+            CRMDataSetTableAdapters.CRMTableAdapter adapter = new CRMDataSetTableAdapters.CRMTableAdapter();
+            adapter.Connection.ConnectionString = "Data Source=" + Path.Combine(DataFolder, "CRM.mdb");
+            CRMDataSet ds = new CRMDataSet();
+            adapter.Fill(ds.CRM);
+            return ds.CRM;
+        }
+
+        [Fact]
+        public void AddTypeAndSave()
+        {
+            MainForm form = Open();
+            AddCustomers(form, "青木 一郎", "井上 二郎", "上田 三郎");
+            Assert.Equal(new[] { "青木 一郎", "井上 二郎", "上田 三郎" }, Array.ConvertAll(Stored().Select(), r => (string)r["CustomerName"]));
+            Field<TextBox>(Field<CustomerDataControl>(form, "customerDataControl1"), "txt_Kana").Text = "ｳｴﾀﾞ";
+            Click(form, "btn_Save_Click");
+            Assert.Equal("ｳｴﾀﾞ", Stored().Rows[2]["Kana"]);
+            Assert.True(form.IsDisposed);
+        }
+
+        /// <summary>Adds customers with these names through the editor, as 追加 and typing do.</summary>
+        internal static void AddCustomers(MainForm form, params string[] names)
+        {
+            CustomerDataControl editor = Field<CustomerDataControl>(form, "customerDataControl1");
+            foreach (string name in names)
+            {
+                Call(form, "AddData");
+                Field<TextBox>(editor, "txt_CustomerName").Text = name;
+                Call(editor, "Item_Leave", null, EventArgs.Empty);
+            }
+        }
+
+        [Fact]
+        public void NavigationAndSortingMoveTheEditor()
+        {
+            MainForm form = Open();
+            AddCustomers(form, "C", "A", "B");
+            TextBox name = Field<TextBox>(Field<CustomerDataControl>(form, "customerDataControl1"), "txt_CustomerName");
+            Label counter = Field<Label>(form, "lbl_Select");
+            string seen = "";
+            foreach (string button in new[] { "btn_toFirstData", "btn_toNextData", "btn_toNextData", "btn_toNextData", "btn_toBeforeData", "btn_toLastData" })
+            {
+                Call(form, "btn_MoveData_Click", Field<Button>(form, button), EventArgs.Empty);
+                seen += name.Text + counter.Text + " ";
+            }
+            Assert.Equal("C1/3 A2/3 B3/3 B3/3 A2/3 B3/3 ", seen);
+
+            DataGridView grid = Field<DataGridView>(form, "CustomerDataGridView");
+            grid.Sort(grid.Columns["CustomerName"], System.ComponentModel.ListSortDirection.Ascending);
+            Call(form, "btn_MoveData_Click", Field<Button>(form, "btn_toFirstData"), EventArgs.Empty);
+            Assert.Equal("A", name.Text);
+            grid.Sort(grid.Columns["CustomerName"], System.ComponentModel.ListSortDirection.Descending);
+            grid.Sort(grid.Columns["CustomerName"], System.ComponentModel.ListSortDirection.Ascending);
+            Call(form, "btn_MoveData_Click", Field<Button>(form, "btn_toFirstData"), EventArgs.Empty);
+            Assert.Equal("C", name.Text);
+            form.Close();
+        }
+
+        [Fact]
+        public void PictureIsReadAndRemoved()
+        {
+            MainForm form = Open();
+            AddCustomers(form, "A");
+            string picture = Path.Combine(Path.GetTempPath(), "crm-test.png");
+            using (var bmp = new System.Drawing.Bitmap(4, 4)) bmp.Save(picture);
+            CustomerDataControl editor = Field<CustomerDataControl>(form, "customerDataControl1");
+            using (AnswerFile(picture)) Click(editor, "btn_ReadImage_Click");
+            string id = Stored().Rows[0]["ID"].ToString();
+            Assert.Equal(id, Stored().Rows[0]["Image"]);
+            Assert.True(File.Exists(Path.Combine(DataFolder, "Picture", id)));
+            Click(editor, "btn_DeleteImage_Click");
+            Assert.Equal("", Stored().Rows[0]["Image"]);
+            Assert.False(File.Exists(Path.Combine(DataFolder, "Picture", id)));
+            form.Close();
+        }
+
+        [Fact]
+        public void CopyDeleteAndReset()
+        {
+            MainForm form = Open();
+            DataGridView grid = Field<DataGridView>(form, "CustomerDataGridView");
+            AddCustomers(form, "A", "B");
+            grid.Rows[0].Selected = true;
+            using (Answer(DialogResult.OK)) Click(form, "btn_Copy_Click");
+            Assert.Equal(new[] { "A", "B", "A" }, Array.ConvertAll(Stored().Select(), r => (string)r["CustomerName"]));
+            grid.Rows[1].Selected = true;
+            using (Answer(DialogResult.OK)) Click(form, "btn_Delete_Click");
+            Assert.Equal(new[] { "A", "A" }, Array.ConvertAll(Stored().Select(), r => (string)r["CustomerName"]));
+            using (Answer(DialogResult.OK)) Click(form, "btn_Reset_Click");
+            Assert.Empty(Stored().Rows);
+            form.Close();
+        }
+    }
+}
