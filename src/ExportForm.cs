@@ -9,7 +9,7 @@ namespace CRM
 {
     /// <summary>
     /// エクスポート: writes the rows of datagrid to a CSV file in the form the import reads back:
-    /// Shift_JIS, comma-separated, with the column header texts as the first line.
+    /// Shift_JIS, comma-separated, one line a row, every column in grid order.
     /// </summary>
     public partial class ExportForm : Form
     {
@@ -51,12 +51,8 @@ namespace CRM
                 DialogResult = DialogResult.None;
                 return;
             }
+            // No header line: the import takes every line as a customer.
             List<string> cells = new List<string>();
-            foreach (DataGridViewColumn col in datagrid.Columns)
-            {
-                cells.Add(col.HeaderText);
-            }
-            sw.WriteLine(string.Join(",", cells.ToArray()));
             foreach (DataGridViewRow row in datagrid.Rows)
             {
                 if (row.IsNewRow)

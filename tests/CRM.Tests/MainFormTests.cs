@@ -41,13 +41,24 @@ namespace CRM.Tests
         /// <summary>Answers every modal dialog (message boxes included) that opens while it lives.</summary>
         internal static IDisposable Answer(DialogResult result)
         {
+            return OnDialog(f => f.DialogResult = result);
+        }
+
+        /// <summary>Runs the action on each modal dialog that opens while it lives, as the user would.</summary>
+        internal static IDisposable OnDialog(Action<Form> action)
+        {
             Timer timer = new Timer();
             timer.Interval = 200;
             timer.Tick += delegate
             {
                 foreach (Form f in Application.OpenForms)
                 {
-                    if (f.Modal) { f.DialogResult = result; break; }
+                    if (!f.Modal) continue;
+                    timer.Stop();
+                    try { action(f); }
+                    catch { f.DialogResult = DialogResult.Cancel; }
+                    timer.Start();
+                    break;
                 }
             };
             timer.Start();
@@ -164,6 +175,33 @@ namespace CRM.Tests
             Click(editor, "btn_DeleteImage_Click");
             Assert.Equal("", Stored().Rows[0]["Image"]);
             Assert.False(File.Exists(Path.Combine(DataFolder, "Picture", id)));
+            form.Close();
+        }
+
+        [Fact]
+        public void ExtractionShowsMatchesAndTicksPrint()
+        {
+            MainForm form = Open();
+            AddCustomers(form, "青木", "井上", "青山");
+            using (OnDialog(f =>
+            {
+                Field<ComboBox>(f, "cmb_Item").SelectedIndex = 1;
+                Field<TextBox>(f, "txt_string").Text = "青";
+                Field<Button>(f, "btn_Search").PerformClick();
+            }))
+            {
+                Click(form, "btn_Extraction_Click");
+            }
+            DataGridView extraction = Field<DataGridView>(form, "extractionGridView1");
+            Assert.True(extraction.Visible);
+            Assert.Equal(2, extraction.Rows.Count);
+            int print = (int)CustomerData.EColms.Print;
+            extraction.CurrentCell = extraction.Rows[1].Cells["CustomerName"];
+            Call(form, "searchGridView1_CellClick", extraction, new DataGridViewCellEventArgs(print, 1));
+            Call(form, "extractionGridView1_CellContentClick", extraction, new DataGridViewCellEventArgs(print, 1));
+            Assert.Equal(new[] { false, false, true }, Array.ConvertAll(Stored().Select(), r => (bool)r["Print"]));
+            Click(form, "button2_Click");
+            Assert.True(Field<DataGridView>(form, "CustomerDataGridView").Visible);
             form.Close();
         }
 
