@@ -55,6 +55,7 @@ namespace CRM
             LoadItems();
             // DateUpdate reads from the database file, so it has to run after the copy above.
             DateUpdate();
+            Server();
 
         }
         /// <summary>
@@ -68,7 +69,9 @@ namespace CRM
             System.Runtime.Remoting.Channels.Ipc.IpcServerChannel _server
                 = new System.Runtime.Remoting.Channels.Ipc.IpcServerChannel("processtrancetest");
             //サーバチャンネルの登録
-            System.Runtime.Remoting.Channels.ChannelServices.RegisterChannel(_server, true);
+            try { System.Runtime.Remoting.Channels.ChannelServices.RegisterChannel(_server, true); }
+            // Mono の IPC チャンネルはセキュリティ設定ができないため、その時はセキュリティなしで登録
+            catch (System.Runtime.Remoting.RemotingException) { System.Runtime.Remoting.Channels.ChannelServices.RegisterChannel(_server, false); }
             _server.GetChannelUri();
 
             m_msg = new ServiceClass();
