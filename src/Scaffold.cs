@@ -96,17 +96,3 @@ namespace IDJet
     public class TextProperty : Form { public NameObj SelObj; }
     public class LayoutForm : Form { public CRM.LayoutInfo LayInfo; public string selectGroup, selectBlock; }
 }
-
-namespace RemoteTranceObject
-{
-    public class ServiceClass : MarshalByRefObject
-    {
-        public delegate void CallEventHandler(ServiceClassoEventArg e);
-        public event CallEventHandler OnTrance;
-        [Serializable]
-        public class ServiceClassoEventArg
-        {
-            public string CompanyCode, CompanyNeme, CompanyPost, CompanyAddress1, CompanyAddress2, CompanyTEL, CompanyFAX;
-        }
-    }
-}

@@ -1,8 +1,11 @@
 // Stand-in for the QRmakerAd ActiveX control (QRMAKERADLib / AxQRMAKERADLib), a Windows-only
-// component. Skeleton from the build foundation; the QR issue completes it.
+// component. Only the enum literals and members that QrMakerAdForm and CustomerDataControl use;
+// the QR code itself is encoded by the QRCoder package. It derives from Control: Mono's AxHost
+// can be constructed, but its CreateHandle throws NotSupportedException.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using QRCoder;
 
 namespace QRMAKERADLib
 {
@@ -10,6 +13,7 @@ namespace QRMAKERADLib
     public enum enumModelNo { mpbModel2, enumModelNo_QR = mpbModel2 }
     public enum enumOnOff { mpbOFF, mpbON, enumOnOff_On = mpbON }
     public enum enumChrDisplay { mpbBOTTOM, enumChrDisplay_Auto }
+    // Same values as QRCoder's ECCLevel (L = 0, M = 1).
     public enum enumEccLevel { enumEccLevel_L7, mpbECC_M }
     public enum enumOptCODE128 { mpbOPT_B }
     public enum enumOptEANUPC { }
@@ -45,9 +49,32 @@ namespace AxQRMAKERADLib
         public enumRotate Rotate { get; set; }
         public enumOnOff ThrowError { get; set; }
 
+        /// <summary>
+        /// InputData の QR コード。セルは CellPitch/CellUnit インチ角 (96 dpi)、周囲に QuietZone セルの余白。
+        /// </summary>
         public Image Picture
         {
-            get { return null; }
+            get
+            {
+                using (QRCodeGenerator generator = new QRCodeGenerator())
+                using (QRCodeData data = generator.CreateQrCode(InputData, (QRCodeGenerator.ECCLevel)EccLevel))
+                {
+                    // ModuleMatrix holds QRCoder's own quiet zone of 4 cells on each side.
+                    int cells = data.ModuleMatrix.Count - 8;
+                    int pitch = Math.Max(1, (int)Math.Round(96.0 * CellPitch / CellUnit));
+                    Bitmap bmp = new Bitmap((cells + 2 * QuietZone) * pitch, (cells + 2 * QuietZone) * pitch);
+                    using (Graphics g = Graphics.FromImage(bmp))
+                    using (SolidBrush dark = new SolidBrush(ForeBColor))
+                    {
+                        g.Clear(ForeWColor);
+                        for (int y = 0; y < cells; y++)
+                            for (int x = 0; x < cells; x++)
+                                if (data.ModuleMatrix[y + 4][x + 4])
+                                    g.FillRectangle(dark, (x + QuietZone) * pitch, (y + QuietZone) * pitch, pitch, pitch);
+                    }
+                    return bmp;
+                }
+            }
         }
 
         public void BeginInit() { }

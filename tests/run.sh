@@ -7,6 +7,8 @@ dotnet build tests/CRM.Tests/CRM.Tests.csproj -nologo -v q -clp:ErrorsOnly
 out=tests/CRM.Tests/bin/Debug/net48
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 export XDG_CONFIG_HOME=$(mktemp -d) MONO_IOMAP=all
+# The IPC channel of MainForm.Server() is a socket in $TMPDIR (Mono): keep it away from a running program.
+export TMPDIR=$XDG_CONFIG_HOME
 trap 'rm -rf "$XDG_CONFIG_HOME"' EXIT
 cd "$out"
 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" CRM.Tests.dll -noshadow -parallel none -xml "$PWD/results.xml" "$@"
