@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using System.IO;
-using System.Reflection;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Ipc;
@@ -17,10 +15,7 @@ namespace CRM.Tests
         [Fact]
         public void CompanyDataSentOverIpcBecomesANewCustomer()
         {
-            string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "SampleWorks", "CRM");
-            if (Directory.Exists(folder)) Directory.Delete(folder, true);
-            MainForm form = new MainForm();
-            form.Show();                                            // Form1_Load starts Server()
+            MainForm form = MainFormTests.Open();                   // Form1_Load starts Server()
             IpcClientChannel client = new IpcClientChannel("client", new BinaryClientFormatterSinkProvider());
             ChannelServices.RegisterChannel(client, false);
             try
@@ -49,7 +44,6 @@ namespace CRM.Tests
             finally
             {
                 ChannelServices.UnregisterChannel(client);
-                ReleaseServer(form);
                 form.Close();
             }
         }
@@ -57,7 +51,7 @@ namespace CRM.Tests
         /// <summary>Undoes Server(), so that a later MainForm in this process can start it again.</summary>
         internal static void ReleaseServer(MainForm form)
         {
-            RemotingServices.Disconnect((MarshalByRefObject)typeof(MainForm).GetField("m_msg", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
+            RemotingServices.Disconnect(MainFormTests.Field<ServiceClass>(form, "m_msg"));
             foreach (IChannel channel in ChannelServices.RegisteredChannels) ChannelServices.UnregisterChannel(channel);
         }
     }
