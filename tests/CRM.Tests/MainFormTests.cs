@@ -13,11 +13,14 @@ namespace CRM.Tests
         internal static readonly string DataFolder = Path.Combine(
             Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "SampleWorks", "CRM");
 
+        static MainForm last;
+
         /// <summary>The main window on a fresh profile, loaded as the program starts it.</summary>
         internal static MainForm Open()
         {
             if (Directory.Exists(DataFolder)) Directory.Delete(DataFolder, true);
-            MainForm form = new MainForm();
+            if (last != null) IpcTests.ReleaseServer(last);        // Form1_Load starts Server() anew
+            MainForm form = last = new MainForm();
             form.Show();
             Application.DoEvents();
             return form;
