@@ -76,6 +76,8 @@ namespace CRM
 		{
 			// 検索する順に行をコピーし、抽出と同じ条件で絞り込む
 			CRMDataSet ds = new CRMDataSet();
+			// 末尾より先からの上検索は末尾から、先頭より前からの下検索は先頭から
+			start = step < 0 ? Math.Min(start, Rows.Count - 1) : Math.Max(start, 0);
 			for (int i = start; i >= 0 && i < Rows.Count; i += step)
 			{
 				ds.CRM.Rows.Add(((DataRowView)Rows[i].DataBoundItem).Row.ItemArray);

@@ -16,9 +16,9 @@ namespace CRM.Tests
         static MainForm last;
 
         /// <summary>The main window on a fresh profile, loaded as the program starts it.</summary>
-        internal static MainForm Open()
+        internal static MainForm Open(bool freshProfile = true)
         {
-            if (Directory.Exists(DataFolder)) Directory.Delete(DataFolder, true);
+            if (freshProfile && Directory.Exists(DataFolder)) Directory.Delete(DataFolder, true);
             if (last != null) IpcTests.ReleaseServer(last);        // Form1_Load starts Server() anew
             MainForm form = last = new MainForm();
             form.Show();
@@ -47,22 +47,30 @@ namespace CRM.Tests
             return OnDialog(f => f.DialogResult = result);
         }
 
-        /// <summary>Runs the action on each modal dialog that opens while it lives, as the user would.</summary>
+        /// <summary>
+        /// Runs the action once on each modal dialog that comes to the top while it lives, as the
+        /// user would; a dialog opened from inside the action gets its own turn.
+        /// </summary>
         internal static IDisposable OnDialog(Action<Form> action)
         {
+            var seen = new System.Collections.Generic.HashSet<Form>();
             Timer timer = new Timer();
             timer.Interval = 200;
             timer.Tick += delegate
             {
+                Form top = null;
                 foreach (Form f in Application.OpenForms)
                 {
-                    if (!f.Modal) continue;
-                    timer.Stop();
-                    try { action(f); }
-                    catch { f.DialogResult = DialogResult.Cancel; }
-                    timer.Start();
-                    break;
+                    if (f.Modal && !seen.Contains(f)) top = f;
                 }
+                if (top == null) return;
+                seen.Add(top);
+                // Run outside the tick, so that the timer can tick again inside a nested dialog.
+                top.BeginInvoke(new MethodInvoker(delegate
+                {
+                    try { action(top); }
+                    catch { top.DialogResult = DialogResult.Cancel; }
+                }));
             };
             timer.Start();
             return timer;
@@ -205,6 +213,61 @@ namespace CRM.Tests
             Assert.Equal(new[] { false, false, true }, Array.ConvertAll(Stored().Select(), r => (bool)r["Print"]));
             Click(form, "button2_Click");
             Assert.True(Field<DataGridView>(form, "CustomerDataGridView").Visible);
+            form.Close();
+        }
+
+        [Fact]
+        public void SearchFindsNextAndPreviousAndSaysWhenNone()
+        {
+            MainForm form = Open();
+            AddCustomers(form, "青木", "井上", "青山");
+            Call(form, "btn_MoveData_Click", Field<Button>(form, "btn_toFirstData"), EventArgs.Empty);
+            TextBox name = Field<TextBox>(Field<CustomerDataControl>(form, "customerDataControl1"), "txt_CustomerName");
+            string seen = "";
+            using (OnDialog(f =>
+            {
+                if (!(f is SearchForm)) { seen += "(none) "; f.DialogResult = DialogResult.OK; return; }
+                Field<ComboBox>(f, "cmb_Item").SelectedIndex = 1;
+                Field<TextBox>(f, "txt_string").Text = "青";
+                foreach (string button in new[] { "btn_seachafter", "btn_seachafter", "btn_seachafter", "btn_seachbefore", "btn_seachbefore", "btn_seachbefore" })
+                {
+                    Field<Button>(f, button).PerformClick();
+                    Application.DoEvents();
+                    seen += name.Text + " ";
+                }
+                f.Close();
+            }))
+            {
+                Click(form, "btn_Search_Click");
+            }
+            Assert.Equal("青木 青山 (none) 青山 青山 青木 (none) 青木 ", seen);
+            form.Close();
+        }
+
+        [Fact]
+        public void ProfileAndSettingsAreKeptAfterRestart()
+        {
+            MainForm form = Open();
+            using (OnDialog(f =>
+            {
+                Field<TextBox>(f, "textBox_Company").Text = "山田商事";
+                Field<Button>(f, "btn_OK").PerformClick();
+            }))
+            {
+                Click(form, "btn_MyCompany_Click");
+            }
+            using (OnDialog(f =>
+            {
+                Field<TextBox>(f, "textBox_SMTPServer").Text = "127.0.0.1";
+                Field<Button>(f, "btn_OK").PerformClick();
+            }))
+            {
+                Click(form, "btn_Setting_Click");
+            }
+            form.Close();
+            form = Open(false);
+            Assert.Equal("山田商事", Field<MyCompanyData>(form, "myCompanyData").Company);
+            Assert.Contains("SMTP Server=127.0.0.1", File.ReadAllLines(Path.Combine(DataFolder, "Setting.crm")));
             form.Close();
         }
 
