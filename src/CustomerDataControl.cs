@@ -346,7 +346,8 @@ namespace CRM
 
             HistoryDlg historyDlg = new HistoryDlg(false);
             historyDlg.Form_CDC = this;
-            historyDlg.HistoryTable = cRMDataSet.HistoryTable;
+            // The dialog counts and steps through this customer's entries only, as the grid shows them.
+            foreach (DataRowView v in cRMDataSetBindingSource) historyDlg.HistoryTable.ImportRow(v.Row);
             // This is the row index in the filtered grid, which is the same index
             // HistorySelectChange reads back.
             historyDlg.SelectNum = dataGridView1.SelectedRows[0].Index;
@@ -586,7 +587,8 @@ namespace CRM
         #region データベースをクリアする
         public void ClearHistory()
         {
-            cRMDataSet.HistoryTable.Rows.Clear();
+            // Deleted (not just removed) rows, so that UpdateTable deletes them in the database too.
+            foreach (DataRow row in cRMDataSet.HistoryTable.Select()) row.Delete();
 
             pic_Image.Tag = null;
             pic_Image.ImageLocation = null;
@@ -600,8 +602,8 @@ namespace CRM
             txt_Data.Text = "";
 
             // DBの更新
-            FillTable();
             UpdateTable();
+            FillTable();
         }
         #endregion
         #endregion
