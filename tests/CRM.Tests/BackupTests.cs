@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Windows.Forms;
+using CRM;
+using Xunit;
+using static CRM.Tests.MainFormTests;
+
+namespace CRM.Tests
+{
+    public class BackupTests
+    {
+        /// <summary>
+        /// Runs the action once on each modal dialog as it comes to the top, nested dialogs
+        /// included (a message box or a dialog opened by a click in the action).
+        /// </summary>
+        internal static IDisposable Drive(Action<Form> action)
+        {
+            var seen = new HashSet<Form>();
+            Timer timer = new Timer();
+            timer.Interval = 200;
+            timer.Tick += delegate
+            {
+                Form top = null;
+                foreach (Form f in Application.OpenForms) if (f.Modal) top = f;
+                if (top == null || !seen.Add(top)) return;
+                top.BeginInvoke(new Action(() =>
+                {
+                    try { action(top); }
+                    catch { top.DialogResult = DialogResult.Cancel; }
+                }));
+            };
+            timer.Start();
+            return timer;
+        }
+
+        static void Backup(MainForm form, Action<BackupForm> action)
+        {
+            using (Drive(f =>
+            {
+                if (f is BackupForm) action((BackupForm)f);
+                else if (f is StringEditDlg) Field<Button>(f, "btn_OK").PerformClick();
+                else f.DialogResult = DialogResult.OK;      // the confirmations and 完了
+            }))
+            {
+                Click(form, "btn_Backup_Click");
+            }
+        }
+
+        [Fact]
+        public void BackupIsRestoredAndDeleted()
+        {
+            MainForm form = Open();
+            AddCustomers(form, "青木", "井上");
+            string picture = Path.Combine(DataFolder, "Picture", "1");
+            Directory.CreateDirectory(Path.GetDirectoryName(picture));
+            File.WriteAllText(picture, "before");
+            Backup(form, f =>
+            {
+                Field<Button>(f, "btn_Backup").PerformClick();
+                Field<Button>(f, "btn_close").PerformClick();
+            });
+            string backup = Path.Combine(DataFolder, "BACKUP", DateTime.Today.ToString("yyyyMMdd"));
+            Assert.True(File.Exists(Path.Combine(backup, "CRM.mdb")));
+
+            AddCustomers(form, "上田");
+            File.WriteAllText(picture, "after");
+            Backup(form, f =>
+            {
+                Field<ListView>(f, "BackupList").Items[0].Selected = true;
+                Field<Button>(f, "btn_Restoration").PerformClick();
+            });
+            Assert.Equal(new[] { "青木", "井上" }, Array.ConvertAll(Stored().Select(), r => (string)r["CustomerName"]));
+            Assert.Equal(2, Field<DataGridView>(form, "CustomerDataGridView").Rows.Count);
+            Assert.Equal("before", File.ReadAllText(picture));
+
+            Backup(form, f =>
+            {
+                Field<ListView>(f, "BackupList").Items[0].Selected = true;
+                Field<Button>(f, "btn_Delete").PerformClick();
+                Field<Button>(f, "btn_close").PerformClick();
+            });
+            Assert.False(Directory.Exists(backup));
+            form.Close();
+        }
+    }
+}
