@@ -909,7 +909,7 @@ namespace CRM
             {
                 // The mailto: URI goes to the shell's default mail handler. A failure to start it
                 // is ignored.
-                Process.Start(MailStr);
+                MailLink.Open(MailStr);
             }
             catch (Exception)
             {

@@ -752,4 +752,21 @@ namespace CRM {
 		}
 	}
 	#endregion PrintMenu
+
+	#region MailLink
+	/// <summary>
+	/// Opens a mailto: link in the mail program. Mono 6.8 on Linux fails Process.Start of a link
+	/// even with xdg-open installed (its shell-execute fallback returns early), so on that
+	/// failure xdg-open is started with the link as its one argument.
+	/// </summary>
+	public static class MailLink {
+		public static void Open(string link) {
+			try {
+				System.Diagnostics.Process.Start(link);
+			} catch (System.ComponentModel.Win32Exception) {
+				System.Diagnostics.Process.Start("xdg-open", "'" + link.Replace("'", "'\\''") + "'");
+			}
+		}
+	}
+	#endregion MailLink
 }

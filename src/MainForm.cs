@@ -1224,7 +1224,7 @@ namespace CRM
 
                 // The default mail program is opened with the link. Any error, including having no
                 // selected row, is ignored.
-                Process.Start(mailto);
+                MailLink.Open(mailto);
             }
             catch
             {

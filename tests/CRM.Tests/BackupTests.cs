@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 using CRM;
@@ -82,6 +83,40 @@ namespace CRM.Tests
             });
             Assert.False(Directory.Exists(backup));
             form.Close();
+        }
+
+        [Fact]
+        public void MailLinksCarryTheCustomer()
+        {
+            // A stand-in xdg-open, first on PATH, records the link it is given.
+            string bin = Path.Combine(Path.GetTempPath(), "crm-bin"), log = Path.Combine(bin, "link");
+            Directory.CreateDirectory(bin);
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\nprintf '%s' \"$1\" > '" + log + ".tmp' && mv '" + log + ".tmp' '" + log + "'\n");
+            Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+            try
+            {
+                MainForm form = Open();
+                AddCustomers(form, "青木 一郎", "井上 二郎");
+                CustomerDataControl editor = Field<CustomerDataControl>(form, "customerDataControl1");
+                Func<object, string, string> link = (target, handler) =>
+                {
+                    File.Delete(log);
+                    Click(target, handler);
+                    for (int i = 0; i < 50 && !File.Exists(log); i++) System.Threading.Thread.Sleep(100);
+                    return File.ReadAllText(log);
+                };
+                Field<DataGridView>(form, "CustomerDataGridView").Rows[0].Selected = true;
+                Assert.StartsWith("mailto:?&body=名前: 青木 一郎%0D%0A住所: %0D%0A", link(form, "btn_SendInfomation_Click"));
+                Field<TextBox>(editor, "txt_Mail").Text = "jiro@example.jp";
+                Assert.Equal("mailto:jiro@example.jp", link(editor, "btn_send_Click"));
+                form.Close();
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
         }
     }
 }
