@@ -57,7 +57,8 @@ namespace CRM.Tests
             Action<Form> attach = f =>
             {
                 ListBox csv = Field<ListBox>(f, "listBoxCSV"), db = Field<ListBox>(f, "listBoxDB");
-                // Each grid column in turn onto its field; the unmapped ID column stays first in the list.
+                // Each grid column in turn onto its field: the unmapped ID (and, for the last, Image)
+                // columns stay listed before it.
                 for (int c = 1; c < grid.Columns.Count; c++)
                 {
                     int field = columns.IndexOf(grid.Columns[c].DataPropertyName);
