@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
@@ -11,33 +10,9 @@ namespace CRM.Tests
 {
     public class BackupTests
     {
-        /// <summary>
-        /// Runs the action once on each modal dialog as it comes to the top, nested dialogs
-        /// included (a message box or a dialog opened by a click in the action).
-        /// </summary>
-        internal static IDisposable Drive(Action<Form> action)
-        {
-            var seen = new HashSet<Form>();
-            Timer timer = new Timer();
-            timer.Interval = 200;
-            timer.Tick += delegate
-            {
-                Form top = null;
-                foreach (Form f in Application.OpenForms) if (f.Modal) top = f;
-                if (top == null || !seen.Add(top)) return;
-                top.BeginInvoke(new Action(() =>
-                {
-                    try { action(top); }
-                    catch { top.DialogResult = DialogResult.Cancel; }
-                }));
-            };
-            timer.Start();
-            return timer;
-        }
-
         static void Backup(MainForm form, Action<BackupForm> action)
         {
-            using (Drive(f =>
+            using (OnDialog(f =>
             {
                 if (f is BackupForm) action((BackupForm)f);
                 else if (f is StringEditDlg) Field<Button>(f, "btn_OK").PerformClick();

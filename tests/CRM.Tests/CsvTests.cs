@@ -23,7 +23,7 @@ namespace CRM.Tests
         /// <summary>入出力 as the user runs it: the action works the InportExportForm.</summary>
         static void InportExport(MainForm form, string file, Action<Form> action)
         {
-            using (BackupTests.Drive(f =>
+            using (OnDialog(f =>
             {
                 if (f is InportExportForm || f is Form_CSVConnect) action(f);
                 else if (f is ExportForm)

@@ -12,22 +12,7 @@ namespace CRM.Tests
         /// <summary>Runs the action on each open modal dialog of type T, as the user would (nested dialogs too).</summary>
         static IDisposable On<T>(Action<T> action) where T : Form
         {
-            Timer timer = new Timer();
-            timer.Interval = 200;
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (!(f is T) || !f.Modal) continue;
-                    timer.Stop();
-                    try { action((T)f); }
-                    catch { f.DialogResult = DialogResult.Cancel; }
-                    timer.Start();
-                    break;
-                }
-            };
-            timer.Start();
-            return timer;
+            return OnDialog(f => { if (f is T) action((T)f); });
         }
 
         /// <summary>The HistoryTable as stored in the profile's CRM.mdb.</summary>
