@@ -272,6 +272,47 @@ namespace CRM.Tests
         }
 
         [Fact]
+        public void HarmlessMistakesOnlyShowAMessage()
+        {
+            MainForm form = Open();
+            string seen = "";
+            using (OnDialog(f =>
+            {
+                seen += f.GetType().Name + " ";
+                if (f is SearchForm)
+                {
+                    Field<Button>(f, "btn_seachafter").PerformClick();    // no search text
+                    f.Close();
+                }
+                else if (f is MailForm) f.Close();
+                else f.DialogResult = DialogResult.OK;
+            }))
+            {
+                Click(form, "btn_Search_Click");                           // empty list: nothing opens
+                Click(form, "btn_Delete_Click");                           // nothing selected
+                Click(form, "btn_Mail_Click");                             // no customers
+                AddCustomers(form, "青木");
+                Click(form, "btn_Mail_Click");                             // nobody to send to
+                Click(form, "btn_Search_Click");
+                Assert.Equal("MessageBoxForm MessageBoxForm MessageBoxForm SearchForm MessageBoxForm ", seen);
+
+                CustomerDataControl editor = Field<CustomerDataControl>(form, "customerDataControl1");
+                Field<TextBox>(editor, "txt_Mail").Text = "aoki@example.jp";
+                Field<CheckBox>(editor, "chk_HopeMail").Checked = true;
+                Call(editor, "Item_Leave", null, EventArgs.Empty);
+                Click(form, "btn_Mail_Click");                             // 一斉メール opens
+            }
+            Assert.EndsWith("MailForm ", seen);
+            Assert.Single(Stored().Rows);
+
+            form.mailsend = true;                                          // closing during a bulk send asks
+            using (Answer(DialogResult.Cancel)) form.Close();
+            Assert.False(form.IsDisposed);
+            form.mailsend = false;
+            form.Close();
+        }
+
+        [Fact]
         public void CopyDeleteAndReset()
         {
             MainForm form = Open();
