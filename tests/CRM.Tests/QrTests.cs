@@ -11,6 +11,7 @@ namespace CRM.Tests
         [Fact]
         public void DrawQRDrawsTheCustomersMecard()
         {
+            System.IO.File.Delete(System.IO.Path.Combine(MainFormTests.DataFolder, "Setting.crm"));   // no QR Career: MECARD
             CustomerDataControl control = new CustomerDataControl();
             BindingFlags all = BindingFlags.Instance | BindingFlags.NonPublic;
             ((TextBox)typeof(CustomerDataControl).GetField("txt_CustomerName", all).GetValue(control)).Text = "山田 太郎";
