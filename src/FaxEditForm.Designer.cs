@@ -37,7 +37,7 @@ namespace CRM
             this.textBox_Bikou = new System.Windows.Forms.TextBox();
             this.button_print = new System.Windows.Forms.Button();
             this.button_close = new System.Windows.Forms.Button();
-            this.printDocument1 = new System.Drawing.Printing.PrintDocument();
+            this.printDocument1 = new CRM.CrmPrintDocument();
             this.printDialog1 = new System.Windows.Forms.PrintDialog();
             this.SuspendLayout();
             // 

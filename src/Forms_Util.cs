@@ -769,4 +769,40 @@ namespace CRM {
 		}
 	}
 	#endregion MailLink
+
+	#region CrmPrintDocument
+	/// <summary>
+	/// The PrintDocument of 一覧印刷 and the FAX cover sheet. Mono (libgdiplus) adaptation: on a
+	/// printer page libgdiplus lays DrawString text out in PostScript points without converting
+	/// from the page unit (Display, 1/100 inch), so text comes out 100/72 too large and too far
+	/// right and down, while lines, MeasureString and Font.GetHeight are right. No page unit,
+	/// scale or transform mends text and GetHeight together, so under Mono each page is drawn
+	/// on a 300 dpi bitmap, where text is right, and that bitmap is printed.
+	/// </summary>
+	public class CrmPrintDocument : System.Drawing.Printing.PrintDocument {
+		protected override void OnPrintPage(System.Drawing.Printing.PrintPageEventArgs e) {
+			if (Type.GetType("Mono.Runtime") == null) {
+				base.OnPrintPage(e);
+				return;
+			}
+			const int scale = 3;
+			Rectangle page = e.PageBounds;
+			using (Bitmap bitmap = new Bitmap(page.Width * scale, page.Height * scale, System.Drawing.Imaging.PixelFormat.Format24bppRgb)) {
+				// At 100 dpi a pixel is the 1/100 inch of the page bounds and of Font.GetHeight.
+				bitmap.SetResolution(100, 100);
+				using (Graphics g = Graphics.FromImage(bitmap)) {
+					g.Clear(Color.White);
+					// Inside the container the scale outlives a ResetTransform of the handler.
+					g.ScaleTransform(scale, scale);
+					g.BeginContainer();
+					System.Drawing.Printing.PrintPageEventArgs drawn = new System.Drawing.Printing.PrintPageEventArgs(g, e.MarginBounds, page, e.PageSettings);
+					base.OnPrintPage(drawn);
+					e.HasMorePages = drawn.HasMorePages;
+					e.Cancel = drawn.Cancel;
+				}
+				e.Graphics.DrawImage(bitmap, 0, 0, page.Width, page.Height);
+			}
+		}
+	}
+	#endregion CrmPrintDocument
 }

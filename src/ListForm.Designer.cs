@@ -28,7 +28,7 @@ namespace CRM
             this.button_cancel = new System.Windows.Forms.Button();
             this.button_print = new System.Windows.Forms.Button();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.printDocument1 = new System.Drawing.Printing.PrintDocument();
+            this.printDocument1 = new CRM.CrmPrintDocument();
             this.crmDataSet1 = new CRM.CRMDataSet();
             this.groupBox1.SuspendLayout();
             this.groupBox2.SuspendLayout();
