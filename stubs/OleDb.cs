@@ -14,14 +14,6 @@ using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
 {
-    public enum OleDbType
-    {
-        Empty = 0, SmallInt = 2, Integer = 3, Single = 4, Double = 5, Currency = 6, Date = 7, BSTR = 8,
-        Boolean = 11, Variant = 12, Decimal = 14, TinyInt = 16, UnsignedTinyInt = 17, BigInt = 20,
-        Char = 129, WChar = 130, Numeric = 131, DBDate = 133, VarChar = 200, LongVarChar = 201,
-        VarWChar = 202, LongVarWChar = 203
-    }
-
     public class OleDbConnection : DbConnection
     {
         private string connectionString;
@@ -122,29 +114,6 @@ namespace System.Data.OleDb
 
     public class OleDbParameter : DbParameter
     {
-        public OleDbParameter() { }
-
-        public OleDbParameter(string name, OleDbType dataType, int size, ParameterDirection direction, bool isNullable,
-            byte precision, byte scale, string srcColumn, DataRowVersion srcVersion, object value)
-        {
-            ParameterName = name;
-            OleDbType = dataType;
-            Size = size;
-            Direction = direction;
-            IsNullable = isNullable;
-            SourceColumn = srcColumn;
-            SourceVersion = srcVersion;
-            Value = value;
-        }
-
-        public OleDbParameter(string name, OleDbType dataType, int size, ParameterDirection direction, byte precision,
-            byte scale, string sourceColumn, DataRowVersion sourceVersion, bool sourceColumnNullMapping, object value)
-            : this(name, dataType, size, direction, false, precision, scale, sourceColumn, sourceVersion, value)
-        {
-            SourceColumnNullMapping = sourceColumnNullMapping;
-        }
-
-        public OleDbType OleDbType { get; set; }
         public override DbType DbType { get; set; }
         public override ParameterDirection Direction { get; set; } = ParameterDirection.Input;
         public override bool IsNullable { get; set; }
