@@ -1821,7 +1821,7 @@ namespace CRM
                 }
                 int id = (int)extractionGridView1.Rows[e.RowIndex].Cells["ID"].Value;
 
-                int GRow_Index = CustomerDataGridView.SelectedCells[0].RowIndex;
+                int GRow_Index = this.CRMDataSet.CRM.Rows.IndexOf(this.CRMDataSet.CRM.Rows.Find(id));
                 this.CRMDataSet.CRM.Rows[GRow_Index]["Print"] = extractionGridView1.Rows[e.RowIndex].Cells["Print"].Value;
                 UpDataTable();
             }

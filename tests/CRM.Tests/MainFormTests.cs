@@ -194,6 +194,8 @@ namespace CRM.Tests
         {
             MainForm form = Open();
             AddCustomers(form, "青木", "井上", "青山");
+            DataGridView list = Field<DataGridView>(form, "CustomerDataGridView");
+            list.Sort(list.Columns["CustomerName"], System.ComponentModel.ListSortDirection.Descending);
             using (OnDialog(f =>
             {
                 Field<ComboBox>(f, "cmb_Item").SelectedIndex = 1;
