@@ -127,10 +127,22 @@ namespace CRM.Tests
             MainForm form = Open();
             AddCustomers(form, "青木 一郎", "井上 二郎", "上田 三郎");
             Assert.Equal(new[] { "青木 一郎", "井上 二郎", "上田 三郎" }, Array.ConvertAll(Stored().Select(), r => (string)r["CustomerName"]));
-            Field<TextBox>(Field<CustomerDataControl>(form, "customerDataControl1"), "txt_Kana").Text = "ｳｴﾀﾞ";
-            Click(form, "btn_Save_Click");
+            CustomerDataControl editor = Field<CustomerDataControl>(form, "customerDataControl1");
+            CustomerAddressTabControl tab = Field<CustomerAddressTabControl>(editor, "customerAddressTabControl1");
+            Field<TextBox>(tab, "txt_Address1").Text = "東京都千代田区1-1";
+            Field<TextBox>(tab, "txt_CompanyName").Text = "上田商事";
+            Call(editor, "Item_Leave", tab, EventArgs.Empty);                    // leaving the tab saves
+            Field<TextBox>(editor, "txt_Kana").Text = "ｳｴﾀﾞ";
+            Click(form, "btn_Save_Click");                                          // 保存・終了
             Assert.Equal("ｳｴﾀﾞ", Stored().Rows[2]["Kana"]);
             Assert.True(form.IsDisposed);
+
+            form = Open(false);                                                     // restart
+            Call(form, "btn_MoveData_Click", Field<Button>(form, "btn_toLastData"), EventArgs.Empty);
+            tab = Field<CustomerAddressTabControl>(Field<CustomerDataControl>(form, "customerDataControl1"), "customerAddressTabControl1");
+            Assert.Equal("東京都千代田区1-1", Field<TextBox>(tab, "txt_Address1").Text);
+            Assert.Equal("上田商事", Field<TextBox>(tab, "txt_CompanyName").Text);
+            form.Close();
         }
 
         /// <summary>Adds customers with these names through the editor, as 追加 and typing do.</summary>
