@@ -5,7 +5,7 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build tests/CRM.Tests/CRM.Tests.csproj -nologo -v q -clp:ErrorsOnly
 out=tests/CRM.Tests/bin/Debug/net48
-runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+runner=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 export XDG_CONFIG_HOME=$(mktemp -d) MONO_IOMAP=all
 # The IPC channel of MainForm.Server() is a socket in $TMPDIR (Mono): keep it away from a running program.
 export TMPDIR=$XDG_CONFIG_HOME
