@@ -17,11 +17,12 @@ namespace CRM
 
 		private static string UserFile
 		{
-			get
-			{
-				return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData),
-					Path.Combine("SampleWorks", Path.Combine("CRM", "AtenaLayout.txt")));
-			}
+			get { return TextSerialize.DataFolder + Path.DirectorySeparatorChar + "AtenaLayout.txt"; }
+		}
+
+		private static List<LayoutGroup> ReadUser()
+		{
+			return File.Exists(UserFile) ? Read(File.ReadAllText(UserFile, Encoding.UTF8)) : new List<LayoutGroup>();
 		}
 
 		/// <summary>
@@ -32,14 +33,11 @@ namespace CRM
 			try
 			{
 				GroupList = ReadDefault();
-				if (File.Exists(UserFile))
+				foreach (LayoutGroup group in ReadUser())
 				{
-					foreach (LayoutGroup group in Read(File.ReadAllText(UserFile, Encoding.UTF8)))
+					foreach (LayoutBlock block in group.BlockList)
 					{
-						foreach (LayoutBlock block in group.BlockList)
-						{
-							Put(GroupList, group.GroupName, block);
-						}
+						Put(GroupList, group.GroupName, block);
 					}
 				}
 			}
@@ -67,7 +65,7 @@ namespace CRM
 		/// </summary>
 		public void Save(string groupName, LayoutBlock block)
 		{
-			List<LayoutGroup> user = File.Exists(UserFile) ? Read(File.ReadAllText(UserFile, Encoding.UTF8)) : new List<LayoutGroup>();
+			List<LayoutGroup> user = ReadUser();
 			Put(user, groupName, block);
 
 			StringBuilder sb = new StringBuilder();
