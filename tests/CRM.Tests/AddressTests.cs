@@ -9,19 +9,13 @@ using System.Windows.Forms;
 using CRM;
 using IDJet;
 using Xunit;
+using static CRM.Tests.MainFormTests;
 
 namespace CRM.Tests
 {
     public class AddressTests
     {
         const string Group = "はがき", Block = "官製はがき 縦書き";
-
-        static readonly string Folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "SampleWorks", "CRM");
-
-        static object Call(object o, string name, params object[] args)
-        {
-            return o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
-        }
 
         static FieldInfo Field(object o, string name)
         {
@@ -31,9 +25,9 @@ namespace CRM.Tests
         /// <summary>A new user: the folder MainForm creates, with no saved layout or sender settings.</summary>
         static void NewUser()
         {
-            Directory.CreateDirectory(Folder);
-            File.Delete(Path.Combine(Folder, "AtenaLayout.txt"));
-            File.Delete(Path.Combine(Folder, "Sender.ini"));
+            Directory.CreateDirectory(DataFolder);
+            File.Delete(Path.Combine(DataFolder, "AtenaLayout.txt"));
+            File.Delete(Path.Combine(DataFolder, "Sender.ini"));
         }
 
         static object[] Customer(string name, string post, string address1, string address2)

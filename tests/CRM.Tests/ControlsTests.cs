@@ -91,8 +91,7 @@ namespace CRM.Tests
                 }
 
                 // The QR code reads the home phone and mail through the tab.
-                CustomerAddressTabControl tab = (CustomerAddressTabControl)typeof(CustomerDataControl)
-                    .GetField("customerAddressTabControl1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(cdc);
+                CustomerAddressTabControl tab = MainFormTests.Field<CustomerAddressTabControl>(cdc, "customerAddressTabControl1");
                 Assert.Equal("Tel1", tab.GetTEL1());
                 Assert.Equal("Mail1", tab.GetMail1());
             }

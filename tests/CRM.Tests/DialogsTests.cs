@@ -3,29 +3,17 @@ using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using CRM;
 using Xunit;
+using static CRM.Tests.MainFormTests;
 
 namespace CRM.Tests
 {
     public class DialogsTests
     {
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
-
-        static object Get(object o, string name)
-        {
-            return o.GetType().GetField(name, Any).GetValue(o);
-        }
-
-        static object Call(object o, string name, params object[] args)
-        {
-            return o.GetType().GetMethod(name, Any).Invoke(o, args);
-        }
-
         /// <summary>Fills EnvForm as a user would (keys are control names) and presses OK.</summary>
         static void SaveSettings(params object[] values)
         {
@@ -34,7 +22,7 @@ namespace CRM.Tests
                 Call(env, "EnvForm_Load", env, EventArgs.Empty);
                 for (int i = 0; i < values.Length; i += 2)
                 {
-                    object c = Get(env, (string)values[i]);
+                    object c = Field<object>(env, (string)values[i]);
                     if (c is CheckBox) ((CheckBox)c).Checked = (bool)values[i + 1];
                     else if (c is NumericUpDown) ((NumericUpDown)c).Value = (int)values[i + 1];
                     else if (c is ComboBox) ((ComboBox)c).SelectedIndex = (int)values[i + 1];
@@ -55,30 +43,30 @@ namespace CRM.Tests
             using (var env = new EnvForm())
             {
                 Call(env, "EnvForm_Load", env, EventArgs.Empty);
-                Assert.Equal("p=ss", ((TextBox)Get(env, "textBox_PassWord")).Text);
-                Assert.Equal(995m, ((NumericUpDown)Get(env, "numericUpDown_POPPort")).Value);
-                Assert.False(((CheckBox)Get(env, "checkBox_SSL")).Checked);
-                Assert.True(((CheckBox)Get(env, "checkBox_POP")).Checked);
-                Assert.Equal(1, ((ComboBox)Get(env, "comboBox_QR")).SelectedIndex);
+                Assert.Equal("p=ss", ((TextBox)Field<object>(env, "textBox_PassWord")).Text);
+                Assert.Equal(995m, ((NumericUpDown)Field<object>(env, "numericUpDown_POPPort")).Value);
+                Assert.False(((CheckBox)Field<object>(env, "checkBox_SSL")).Checked);
+                Assert.True(((CheckBox)Field<object>(env, "checkBox_POP")).Checked);
+                Assert.Equal(1, ((ComboBox)Field<object>(env, "comboBox_QR")).SelectedIndex);
             }
             Assert.Contains("QR Career=sbau", File.ReadAllLines(new TextSerialize().SETTING));
 
             using (var mail = new MailForm())
             {
                 Call(mail, "MailForm_Load", mail, EventArgs.Empty);
-                Assert.Equal("山田商事", Get(mail, "SenderName"));
-                Assert.Equal("info@example.jp", Get(mail, "SenderAddress"));
-                Assert.Equal("smtp.example.jp", Get(mail, "SMTP_Server"));
-                Assert.Equal(587, Get(mail, "SMTP_Port"));
-                Assert.Equal("pop.example.jp", Get(mail, "POP_Server"));
-                Assert.Equal(995, Get(mail, "POP_Port"));
-                Assert.Equal("yamada", Get(mail, "UseID"));
-                Assert.Equal("p=ss", Get(mail, "Password"));
-                Assert.Equal(true, Get(mail, "POPBEFORESMTP"));
-                Assert.Equal(false, Get(mail, "ENABLESSL"));
-                Assert.Equal(false, Get(mail, "SENDCOUNT"));
-                Assert.Equal(20, Get(mail, "SENDMAX"));
-                Assert.Equal(180000, Get(mail, "WAITTIME"));
+                Assert.Equal("山田商事", Field<object>(mail, "SenderName"));
+                Assert.Equal("info@example.jp", Field<object>(mail, "SenderAddress"));
+                Assert.Equal("smtp.example.jp", Field<object>(mail, "SMTP_Server"));
+                Assert.Equal(587, Field<object>(mail, "SMTP_Port"));
+                Assert.Equal("pop.example.jp", Field<object>(mail, "POP_Server"));
+                Assert.Equal(995, Field<object>(mail, "POP_Port"));
+                Assert.Equal("yamada", Field<object>(mail, "UseID"));
+                Assert.Equal("p=ss", Field<object>(mail, "Password"));
+                Assert.Equal(true, Field<object>(mail, "POPBEFORESMTP"));
+                Assert.Equal(false, Field<object>(mail, "ENABLESSL"));
+                Assert.Equal(false, Field<object>(mail, "SENDCOUNT"));
+                Assert.Equal(20, Field<object>(mail, "SENDMAX"));
+                Assert.Equal(180000, Field<object>(mail, "WAITTIME"));
             }
         }
 
@@ -152,8 +140,8 @@ namespace CRM.Tests
             {
                 mail.crmDataSet1 = ds;
                 Call(mail, "MailForm_Load", mail, EventArgs.Empty);
-                ((TextBox)Get(mail, "textBox_subject")).Text = "ご案内";
-                ((TextBox)Get(mail, "textBox_body")).Text = "%名前%\r\n%会社名%";
+                ((TextBox)Field<object>(mail, "textBox_subject")).Text = "ご案内";
+                ((TextBox)Field<object>(mail, "textBox_body")).Text = "%名前%\r\n%会社名%";
                 Exception error = null;
                 // MailForm.Send runs on a worker thread in the program too.
                 var send = new Thread(() => { try { Call(mail, "Send"); } catch (Exception e) { error = e; } });

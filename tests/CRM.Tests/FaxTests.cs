@@ -1,21 +1,14 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static CRM.Tests.MainFormTests;
 
 namespace CRM.Tests
 {
     public class FaxTests
     {
-        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-
-        static object Field(object o, string name)
-        {
-            return o.GetType().GetField(name, Private).GetValue(o);
-        }
-
         [Fact]
         public void PrintedCoverSheetCarriesBothPartiesAndRemarks()
         {
@@ -40,7 +33,7 @@ namespace CRM.Tests
                 form.CurrentRow = 0;
                 form.myCompanyData = me;
                 form.Show();
-                ((TextBox)Field(form, "textBox_Bikou")).Text = "見積書を送付します。\r\nご確認ください。";
+                Field<TextBox>(form, "textBox_Bikou").Text = "見積書を送付します。\r\nご確認ください。";
 
                 // No printer under Mono, so the print handler gets a page drawn on a bitmap.
                 using (Bitmap page = new Bitmap(827, 1169))
@@ -48,11 +41,11 @@ namespace CRM.Tests
                 {
                     PrintPageEventArgs e = new PrintPageEventArgs(g, new Rectangle(100, 100, 627, 969),
                         new Rectangle(0, 0, 827, 1169), new PageSettings());
-                    typeof(FaxEditForm).GetMethod("printDocument1_PrintPage", Private).Invoke(form, new object[] { null, e });
+                    Call(form, "printDocument1_PrintPage", null, e);
                 }
 
-                CrmTemplate t = (CrmTemplate)Field(form, "crmTemplate1");
-                string param = string.Join("\n", (List<string>)Field(t, "ParamLines"));
+                CrmTemplate t = Field<CrmTemplate>(form, "crmTemplate1");
+                string param = string.Join("\n", Field<List<string>>(t, "ParamLines"));
                 Assert.Contains("ToCompany,\"株式会社テスト商事\"", param);
                 Assert.Contains("ToName,\"山田 太郎 様\"", param);
                 Assert.Contains("ToFax,\"03-1111-2222\"", param);
@@ -61,17 +54,16 @@ namespace CRM.Tests
                 Assert.Contains("FromTel,\"03-3333-4444\"", param);
 
                 // Every key the template draws is one the form writes; Bikou reads from the 10th character.
-                MethodInfo getParamLine = typeof(CrmTemplate).GetMethod("GetParamLine", Private);
-                foreach (string line in (List<string>)Field(t, "TemplateList"))
+                foreach (string line in Field<List<string>>(t, "TemplateList"))
                 {
                     string[] cols = CrmTemplate.GetCSV(line);
                     if (cols[0].StartsWith("Frame") || cols[0] == "Bikou")
                     {
-                        Assert.NotEqual("", getParamLine.Invoke(t, new object[] { cols[1] }));
+                        Assert.NotEqual("", Call(t, "GetParamLine", cols[1]));
                     }
                 }
                 Assert.Equal("見積書を送付します。\r\nご確認ください。",
-                    ((string)getParamLine.Invoke(t, new object[] { "Bikou" })).Substring(9));
+                    ((string)Call(t, "GetParamLine", "Bikou")).Substring(9));
                 form.Close();
             }
         }

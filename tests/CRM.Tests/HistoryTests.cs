@@ -80,17 +80,13 @@ namespace CRM.Tests
             Assert.Equal("B", stored.Rows[0]["CustomerName"]);
 
             form.Close();
-            IpcTests.ReleaseServer(form);
-            MainForm again = new MainForm();
-            again.Show();
-            Application.DoEvents();
+            MainForm again = Open(false);                                   // restart
             DataGridView grid = Field<DataGridView>(Field<CustomerDataControl>(again, "customerDataControl1"), "dataGridView1");
             Assert.Equal(0, grid.Rows.Count);
             Call(again, "btn_MoveData_Click", Field<Button>(again, "btn_toLastData"), EventArgs.Empty);
             Assert.Equal(1, grid.Rows.Count);
             Assert.Equal("訪問", grid.Rows[0].Cells["Title"].Value);
             again.Close();
-            IpcTests.ReleaseServer(again);
         }
 
         [Fact]

@@ -78,7 +78,7 @@ namespace CRM.Tests
 
         internal static T Field<T>(object target, string name)
         {
-            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
         }
 
         /// <summary>Answers the next file dialog with this path, as typing it and pressing Open/Save does.</summary>
