@@ -223,11 +223,12 @@ namespace CRM
 				else if(Kind == 1)
 				{
 					String str=(String)_crmDataSet.CRM.Rows[i][col];
-					// DateTime.Parse uses the current culture and throws FormatException on text
-					// it cannot read, for the stored value and the search string alike.
-					DateTime data = DateTime.Parse(str);
+					// Dates are read in the current culture. A stored date that cannot be read (an
+					// empty one) matches no date condition.
+					DateTime data;
 					DateTime search = DateTime.Parse(SearchStr);
 
+					if(DateTime.TryParse(str, out data))
 					switch(Val)
 					{
 						case 0: if(data == search) add =_crmDataSet.CRM.Rows[i].ItemArray;
@@ -310,9 +311,10 @@ namespace CRM
 					else if(Kind2 == 1)
 					{
 						String str=(String)_crmDataSet.CRM.Rows[i][col2];
-						DateTime data = DateTime.Parse(str);
+						DateTime data;
 						DateTime search = DateTime.Parse(SearchStr2);
 
+						if(DateTime.TryParse(str, out data))
 						switch(Val2)
 						{
 							case 0: if(data == search) add2 =_crmDataSet.CRM.Rows[i].ItemArray;

@@ -298,6 +298,7 @@ namespace CRM
                 sw.WriteLine(textBox_subject.Text.ToString(CultureInfo.CurrentCulture));
                 sw.WriteLine(textBox_body.Text);
                 sw.Close();
+                changemail = false;
             }
         }
 
@@ -394,7 +395,7 @@ namespace CRM
             // recipient list.
             foreach (DataRow row in _dataset.CRM.Rows)
             {
-                if ((bool) row["HopeMail"] && (string) row["Mail"] != string.Empty)
+                if ((bool) row["HopeMail"] && ((string) row["Mail"]).Trim() != string.Empty)
                 {
                     // Counts every recipient reached, including one where a cancel is then found.
                     // It drives the progress bar.
@@ -423,7 +424,7 @@ namespace CRM
 
                         // メール作成
                         mm.Subject = textBox_subject.Text;
-                        mm.From = new MailAddress(SenderAddress);
+                        mm.From = new MailAddress(SenderAddress, SenderName);
                         mm.To.Add((string) row["Mail"]);
                         mm.Body = change_insertstring(textBox_body.Text, row);
                         // The body goes out as ISO-2022-JP. button_check warns about characters
@@ -1066,7 +1067,8 @@ namespace CRM
 
         private void MailForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // changemail is set by any edit to the subject or body, including loading a draft.
+            // changemail is set by any edit to the subject or body, including loading a draft, and
+            // cleared when the draft is saved.
             if (changemail)
             {
                 DialogResult result = MessageBox.Show("メールは保存されていません。下書きに保存しますか？", "確認", MessageBoxButtons.YesNoCancel);

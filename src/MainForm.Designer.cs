@@ -524,7 +524,7 @@ namespace CRM
             this.CustomerDataGridView.Sorted += new System.EventHandler(this.CustomerDataGridView_Sorted);
             this.CustomerDataGridView.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.CustomerDataGridView_RowEnter);
             this.CustomerDataGridView.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.CustomerDataGridView_ColumnHeaderMouseClick);
-            this.CustomerDataGridView.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.searchGridView1_RowEnter);
+            this.CustomerDataGridView.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.CustomerDataGridView_CellClick);
             this.CustomerDataGridView.RowHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.CustomerDataGridView_RowHeaderMouseClick);
             this.CustomerDataGridView.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.CustomerDataGridView_CellContentClick);
             // 

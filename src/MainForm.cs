@@ -241,6 +241,9 @@ namespace CRM
                 return;
             }
 
+            // Mono raises CellClick before the selection moves, so the clicked cell is made current
+            // (which selects its row) before the editor is loaded from the selection.
+            CustomerDataGridView.CurrentCell = CustomerDataGridView[colIndex, rowIndex];
             DataGridSelectChanged();
         }
 
@@ -982,11 +985,12 @@ namespace CRM
                 if (CustomerDataGridView.SelectedRows.Count == 1)
                 {
                     int id =(int)CustomerDataGridView.SelectedRows[0].Cells[(int)CustomerData.EColms.ID].Value;
+                    // The customer's history is removed while the history grid still shows it;
+                    // removing the row moves to the next customer and refilters that grid.
+                    customerDataControl1.DeleteHistory(id);
                     // Removing a bound grid row deletes the DataRow through the binding source.
                     // UpDataTable below sends the delete to the database.
                     CustomerDataGridView.Rows.Remove(CustomerDataGridView.SelectedRows[0]);
-                    // The customer's history is removed by the ID read before the row was gone.
-                    customerDataControl1.DeleteHistory(id);
                 }
                 UpDataTable();
 
@@ -1202,25 +1206,27 @@ namespace CRM
                 int GRow_Index = SelectGridRow();
                 // This builds a mailto link with no recipient and only a body. "%0D%0A" is an
                 // encoded CR LF, which gives one line per field.
+                // Each value is escaped, so that '&', '#' or '%' in the data does not end the body.
+                string Value(string column) { return Uri.EscapeDataString(CRMDataSet.CRM.Rows[GRow_Index][column].ToString()); }
                 string mailto = "mailto:?&body=";
-                mailto += "名前: " + CRMDataSet.CRM.Rows[GRow_Index]["CustomerName"] + "%0D%0A";
-                mailto += "住所: " + CRMDataSet.CRM.Rows[GRow_Index]["Address1"] + CRMDataSet.CRM.Rows[GRow_Index]["Address2"] + "%0D%0A";
-                mailto += "電話1: " + CRMDataSet.CRM.Rows[GRow_Index]["Tel1"] + "%0D%0A";
-                mailto += "電話2: " + CRMDataSet.CRM.Rows[GRow_Index]["Tel2"] + "%0D%0A";
-                mailto += "FAX: " + CRMDataSet.CRM.Rows[GRow_Index]["Fax"] + "%0D%0A";
-                mailto += "メール1: " + CRMDataSet.CRM.Rows[GRow_Index]["Mail1"] + "%0D%0A";
-                mailto += "メール2: " + CRMDataSet.CRM.Rows[GRow_Index]["Mail2"] + "%0D%0A";
+                mailto += "名前: " + Value("CustomerName") + "%0D%0A";
+                mailto += "住所: " + Value("Address1") + Value("Address2") + "%0D%0A";
+                mailto += "電話1: " + Value("Tel1") + "%0D%0A";
+                mailto += "電話2: " + Value("Tel2") + "%0D%0A";
+                mailto += "FAX: " + Value("Fax") + "%0D%0A";
+                mailto += "メール1: " + Value("Mail1") + "%0D%0A";
+                mailto += "メール2: " + Value("Mail2") + "%0D%0A";
                 // Here the data field is called "CompanyName". The grid column for it is named
                 // "_CompanyName".
-                mailto += "会社名: " + CRMDataSet.CRM.Rows[GRow_Index]["CompanyName"] + "%0D%0A";
-                mailto += "部署: " + CRMDataSet.CRM.Rows[GRow_Index]["CompanyBelong"] + "%0D%0A";
-                mailto += "役職: " + CRMDataSet.CRM.Rows[GRow_Index]["CompanyPosition"] + "%0D%0A";
-                mailto += "住所(会社): " + CRMDataSet.CRM.Rows[GRow_Index]["CompanyAddress1"] + CRMDataSet.CRM.Rows[GRow_Index]["CompanyAddress2"] + "%0D%0A";
-                mailto += "電話1(会社): " + CRMDataSet.CRM.Rows[GRow_Index]["CompanyTEL1"] + "%0D%0A";
-                mailto += "電話2(会社): " + CRMDataSet.CRM.Rows[GRow_Index]["CompanyTEL2"] + "%0D%0A";
-                mailto += "FAX(会社): " + CRMDataSet.CRM.Rows[GRow_Index]["CompanyFAX"] + "%0D%0A";
-                mailto += "メール1(会社): " + CRMDataSet.CRM.Rows[GRow_Index]["CompanyMail1"] + "%0D%0A";
-                mailto += "メール2(会社): " + CRMDataSet.CRM.Rows[GRow_Index]["CompanyMail2"] + "%0D%0A";
+                mailto += "会社名: " + Value("CompanyName") + "%0D%0A";
+                mailto += "部署: " + Value("CompanyBelong") + "%0D%0A";
+                mailto += "役職: " + Value("CompanyPosition") + "%0D%0A";
+                mailto += "住所(会社): " + Value("CompanyAddress1") + Value("CompanyAddress2") + "%0D%0A";
+                mailto += "電話1(会社): " + Value("CompanyTEL1") + "%0D%0A";
+                mailto += "電話2(会社): " + Value("CompanyTEL2") + "%0D%0A";
+                mailto += "FAX(会社): " + Value("CompanyFAX") + "%0D%0A";
+                mailto += "メール1(会社): " + Value("CompanyMail1") + "%0D%0A";
+                mailto += "メール2(会社): " + Value("CompanyMail2") + "%0D%0A";
 
                 // The default mail program is opened with the link. Any error, including having no
                 // selected row, is ignored.
@@ -1256,6 +1262,7 @@ namespace CRM
             if (CustomerDataGridView.SelectedRows.Count > 0)
             {
                 CustomerDataGridView.Rows[id].Selected = true;
+                DataGridSelectChanged();
             }
         }
 
@@ -1487,6 +1494,7 @@ namespace CRM
                 return;
             }
 
+            extractionGridView1.CurrentCell = extractionGridView1[colIndex, rowIndex];
             DataGridSelectChanged();
         }
 

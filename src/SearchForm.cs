@@ -91,8 +91,9 @@ namespace CRM
             }
 
 
-            //検索にヒットした行番号をfirst,lastにセット
-            first = last = nIndex - 1;
+            //検索にヒットした行の次・前をfirst,lastにセット
+            first = nIndex + 1;
+            last = nIndex - 1;
         }
 
         //検索↓ボタンを押した時の動作。検索に引っかかった時の処理は検索↑ボタンと一緒
@@ -121,9 +122,10 @@ namespace CRM
                 return;
             }
 
-            // The row after a hit becomes the start for both directions. A hit at row 7 sets both
-            // to 8 here, while the up button sets both to 6.
-            last = first = nIndex + 1;
+            // After a hit at row 7 the down search goes on from row 8 and the up search from row 6,
+            // as after the up button.
+            first = nIndex + 1;
+            last = nIndex - 1;
         }
 
         /// <summary>

@@ -73,8 +73,12 @@ namespace CRM.Tests
             try
             {
                 MainForm form = Open();
-                AddCustomers(form, "青木 一郎", "井上 二郎");
+                AddCustomers(form, "青木 一郎");
                 CustomerDataControl editor = Field<CustomerDataControl>(form, "customerDataControl1");
+                CustomerAddressTabControl tab = Field<CustomerAddressTabControl>(editor, "customerAddressTabControl1");
+                Field<TextBox>(tab, "txt_Address2").Text = "Apt #5 & 100%";
+                Call(editor, "Item_Leave", tab, EventArgs.Empty);
+                AddCustomers(form, "井上 二郎");
                 Func<object, string, string> link = (target, handler) =>
                 {
                     File.Delete(log);
@@ -83,7 +87,10 @@ namespace CRM.Tests
                     return File.ReadAllText(log);
                 };
                 Field<DataGridView>(form, "CustomerDataGridView").Rows[0].Selected = true;
-                Assert.StartsWith("mailto:?&body=名前: 青木 一郎%0D%0A住所: %0D%0A", link(form, "btn_SendInfomation_Click"));
+                // The body is the link's text up to a '&' or '#', as a mail program reads it.
+                string body = Uri.UnescapeDataString(link(form, "btn_SendInfomation_Click").Substring("mailto:?&body=".Length).Split('&', '#')[0]);
+                Assert.StartsWith("名前: 青木 一郎\r\n住所: Apt #5 & 100%\r\n", body);
+                Assert.EndsWith("メール2(会社): \r\n", body);
                 Field<TextBox>(editor, "txt_Mail").Text = "jiro@example.jp";
                 Assert.Equal("mailto:jiro@example.jp", link(editor, "btn_send_Click"));
                 form.Close();

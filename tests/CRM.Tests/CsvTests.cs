@@ -69,6 +69,9 @@ namespace CRM.Tests
                 }
             };
             Action<Form> restore = f => Field<Button>(f, "btn_RoadCsvList").PerformClick();
+            Call(form, "btn_MoveData_Click", Field<Button>(form, "btn_toFirstData"), EventArgs.Empty);
+            Call(form, "btn_MoveData_Click", Field<Button>(form, "btn_toNextData"), EventArgs.Empty);      // the second customer
+            TextBox name = Field<TextBox>(Field<CustomerDataControl>(form, "customerDataControl1"), "txt_CustomerName");
             foreach (Action<Form> map in new[] { attach, restore })
             {
                 InportExport(form, file, f =>
@@ -76,6 +79,7 @@ namespace CRM.Tests
                     if (f is InportExportForm) Field<Button>(f, "btn_Inport").PerformClick();
                     else { map(f); Field<Button>(f, "btnOK").PerformClick(); }
                 });
+                Assert.Equal(grid.SelectedRows[0].Cells["CustomerName"].Value, name.Text);   // the next save goes to the one shown
             }
             var rows = Stored().Select();
             Assert.Equal(9, rows.Length);

@@ -133,6 +133,7 @@ namespace CRM.Tests
                 "numericUpDown_SMTPPort", port, "checkBox_POP", false, "checkBox_SSL", false);
 
             var ds = new CRMDataSet();
+            Customer(ds, "空白", "  ", true);                 // not listed, so not sent to
             Customer(ds, "山田太郎", "taro@example.jp", true);
             Customer(ds, "鈴木花子", "hanako@example.jp", false);
             Customer(ds, "佐藤次郎", "jiro@example.jp", true);
@@ -143,6 +144,7 @@ namespace CRM.Tests
                 ((TextBox)Field<object>(mail, "textBox_subject")).Text = "ご案内";
                 ((TextBox)Field<object>(mail, "textBox_body")).Text = "%名前%\r\n%会社名%";
                 Exception error = null;
+                string shown = "";
                 // MailForm.Send runs on a worker thread in the program too.
                 var send = new Thread(() => { try { Call(mail, "Send"); } catch (Exception e) { error = e; } });
                 send.Start();
@@ -154,19 +156,39 @@ namespace CRM.Tests
                     foreach (Form f in forms)
                     {
                         if (f.GetType().Name == "MessageBoxForm")
-                            f.BeginInvoke((MethodInvoker)delegate { f.DialogResult = DialogResult.No; });
+                            f.BeginInvoke((MethodInvoker)delegate { shown += Field<string>(f, "msgbox_text"); f.DialogResult = DialogResult.No; });
                     }
                 }
                 Assert.False(send.IsAlive);
                 Assert.Null(error);
+                Assert.DoesNotContain("件が送信エラー", shown);
             }
             server.Join(5000);
             Assert.Equal(2, messages.Count);
             var iso = Encoding.GetEncoding("iso-2022-jp");
             Assert.StartsWith("taro@example.jp\n", messages[0]);
+            Assert.Matches("\r\nFrom: .+ <info@example.jp>\r\n", messages[0]);     // the sender name of 設定 with the address
             Assert.Contains("山田太郎様\r\n山田太郎商事", iso.GetString(Encoding.ASCII.GetBytes(messages[0])));
             Assert.StartsWith("jiro@example.jp\n", messages[1]);
             Assert.Contains("佐藤次郎様\r\n佐藤次郎商事", iso.GetString(Encoding.ASCII.GetBytes(messages[1])));
+        }
+
+        [Fact]
+        public void ClosingAsksForADraftOnlyAfterAnEdit()
+        {
+            string draft = Path.Combine(Path.GetTempPath(), "crm-draft.mfb");
+            using (var mail = new MailForm())
+            {
+                ((TextBox)Field<object>(mail, "textBox_subject")).Text = "ご案内";
+                using (AnswerFile(draft)) Call(mail, "button_save_Click", mail, EventArgs.Empty);
+                Assert.StartsWith("ご案内", File.ReadAllText(draft));
+                var close = new FormClosingEventArgs(CloseReason.UserClosing, false);
+                using (Answer(DialogResult.Cancel)) Call(mail, "MailForm_FormClosing", mail, close);
+                Assert.False(close.Cancel);                                    // saved: nothing asked
+                ((TextBox)Field<object>(mail, "textBox_body")).Text = "本文";
+                using (Answer(DialogResult.Cancel)) Call(mail, "MailForm_FormClosing", mail, close);
+                Assert.True(close.Cancel);                                     // edited again: asked
+            }
         }
 
         static void Customer(CRMDataSet ds, string name, string mail, bool hope)

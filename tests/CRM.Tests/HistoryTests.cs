@@ -119,6 +119,9 @@ namespace CRM.Tests
             grid.Rows[1].Selected = true;
             Click(editor, "btn_DeleateHistory_Click");
             Assert.Equal(new[] { "他", "壱" }, Array.ConvertAll(StoredHistory().Select(), r => (string)r["Title"]));
+            Call(form, "btn_MoveData_Click", Field<Button>(form, "btn_toFirstData"), EventArgs.Empty);
+            using (Answer(DialogResult.OK)) Click(form, "btn_Delete_Click");           // 削除 of A takes its history
+            Assert.Equal(new[] { "壱" }, Array.ConvertAll(StoredHistory().Select(), r => (string)r["Title"]));
             using (Answer(DialogResult.OK)) Click(form, "btn_Reset_Click");
             Assert.Empty(StoredHistory().Rows);
             form.Close();

@@ -172,7 +172,18 @@ namespace CRM.Tests
             }
             Assert.Equal("C1/3 A2/3 B3/3 B3/3 A2/3 B3/3 ", seen);
 
+            // The buttons only move the selection; a click on the list's current row, raised before
+            // the selection moves as Mono does, shows that row's customer and the next save goes to it.
             DataGridView grid = Field<DataGridView>(form, "CustomerDataGridView");
+            int clicked = grid.CurrentCell.RowIndex;
+            Call(form, "btn_MoveData_Click", Field<Button>(form, clicked == 0 ? "btn_toLastData" : "btn_toFirstData"), EventArgs.Empty);
+            Call(grid, "OnCellClick", new DataGridViewCellEventArgs(1, clicked));
+            Assert.Equal(grid.Rows[clicked].Cells["CustomerName"].Value, name.Text);
+            Field<TextBox>(Field<CustomerDataControl>(form, "customerDataControl1"), "txt_Kana").Text = "ｸﾘｯｸ";
+            Call(Field<CustomerDataControl>(form, "customerDataControl1"), "Item_Leave", null, EventArgs.Empty);
+            Assert.Equal(new[] { "ｸﾘｯｸ" }, Array.ConvertAll(Stored().Select("CustomerName = '" + name.Text + "'"), r => (string)r["Kana"]));
+            Assert.Single(Stored().Select("Kana = 'ｸﾘｯｸ'"));
+
             grid.Sort(grid.Columns["CustomerName"], System.ComponentModel.ListSortDirection.Ascending);
             Call(form, "btn_MoveData_Click", Field<Button>(form, "btn_toFirstData"), EventArgs.Empty);
             Assert.Equal("A", name.Text);
@@ -221,12 +232,25 @@ namespace CRM.Tests
             Assert.True(extraction.Visible);
             Assert.Equal(2, extraction.Rows.Count);
             int print = (int)CustomerData.EColms.Print;
-            extraction.CurrentCell = extraction.Rows[1].Cells["CustomerName"];
-            Call(form, "searchGridView1_CellClick", extraction, new DataGridViewCellEventArgs(print, 1));
+            Call(extraction, "OnCellClick", new DataGridViewCellEventArgs(print, 1));     // before the selection moves, as Mono does
+            Assert.Equal(extraction.Rows[1].Cells["CustomerName"].Value, Field<TextBox>(Field<CustomerDataControl>(form, "customerDataControl1"), "txt_CustomerName").Text);
             Call(form, "extractionGridView1_CellContentClick", extraction, new DataGridViewCellEventArgs(print, 1));
             Assert.Equal(new[] { false, false, true }, Array.ConvertAll(Stored().Select(), r => (bool)r["Print"]));
             Click(form, "button2_Click");
             Assert.True(Field<DataGridView>(form, "CustomerDataGridView").Visible);
+
+            // A customer with no date (as imported from a CSV without one) matches no date condition.
+            Field<CRMDataSet>(form, "CRMDataSet").CRM.Rows[1]["UpdateDate"] = "";
+            using (OnDialog(f =>
+            {
+                Field<ComboBox>(f, "cmb_kind").SelectedIndex = 1;                  // 登録・更新日で
+                Field<TextBox>(f, "txt_string").Text = DateTime.Today.ToString("yyyy/MM/dd");
+                Field<Button>(f, "btn_Search").PerformClick();
+            }))
+            {
+                Click(form, "btn_Extraction_Click");
+            }
+            Assert.Equal(2, extraction.Rows.Count);
             form.Close();
         }
 
@@ -243,7 +267,7 @@ namespace CRM.Tests
                 if (!(f is SearchForm)) { seen += "(none) "; f.DialogResult = DialogResult.OK; return; }
                 Field<ComboBox>(f, "cmb_Item").SelectedIndex = 1;
                 Field<TextBox>(f, "txt_string").Text = "青";
-                foreach (string button in new[] { "btn_seachafter", "btn_seachafter", "btn_seachafter", "btn_seachbefore", "btn_seachbefore", "btn_seachbefore" })
+                foreach (string button in new[] { "btn_seachafter", "btn_seachafter", "btn_seachbefore", "btn_seachbefore", "btn_seachafter", "btn_seachafter" })
                 {
                     Field<Button>(f, button).PerformClick();
                     Application.DoEvents();
@@ -254,7 +278,7 @@ namespace CRM.Tests
             {
                 Click(form, "btn_Search_Click");
             }
-            Assert.Equal("青木 青山 (none) 青山 青山 青木 (none) 青木 ", seen);
+            Assert.Equal("青木 青山 青木 (none) 青木 青山 (none) 青山 ", seen);
             form.Close();
         }
 
