@@ -11,4 +11,6 @@ export XDG_CONFIG_HOME=$(mktemp -d) MONO_IOMAP=all
 export TMPDIR=$XDG_CONFIG_HOME
 trap 'rm -rf "$XDG_CONFIG_HOME"' EXIT
 cd "$out"
+# The fonts the forms are laid out for (README, "Start the program").
+export FONTCONFIG_FILE=$PWD/fonts.conf
 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" CRM.Tests.dll -noshadow -parallel none -xml "$PWD/results.xml" "$@"

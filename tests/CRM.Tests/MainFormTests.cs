@@ -145,6 +145,28 @@ namespace CRM.Tests
             form.Close();
         }
 
+        [Fact]
+        public void MainWindowShowsItsControlsWhole()
+        {
+            MainForm form = Open();
+            CustomerDataControl editor = Field<CustomerDataControl>(form, "customerDataControl1");
+            var controls = new System.Collections.Generic.List<Control>();
+            foreach (Control c in Field<SplitContainer>(form, "splitContainer1").Panel1.Controls) controls.Add(c); // the top buttons
+            foreach (string name in new[] { "txt_Remarks", "btn_CreateHistory", "btn_EditHistory", "btn_DeleateHistory", "pic_QR" })
+            {
+                controls.Add(Field<Control>(editor, name));
+            }
+            foreach (Control c in controls)
+            {
+                System.Drawing.Rectangle r = c.Parent.RectangleToScreen(c.Bounds);
+                for (Control p = c.Parent; p != null; p = p.Parent)
+                {
+                    Assert.True(p.RectangleToScreen(p.ClientRectangle).Contains(r), c.Name + " is cut off");
+                }
+            }
+            form.Close();
+        }
+
         /// <summary>Adds customers with these names through the editor, as 追加 and typing do.</summary>
         internal static void AddCustomers(MainForm form, params string[] names)
         {
