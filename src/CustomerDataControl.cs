@@ -34,6 +34,12 @@ namespace CRM
         public CustomerDataControl()
         {
             InitializeComponent();
+            // Mono loads an ImageLocation at once, in the background: a picture that arrives after
+            // the location was cleared is not shown.
+            pic_Image.LoadCompleted += delegate
+            {
+                if (String.IsNullOrEmpty(pic_Image.ImageLocation)) pic_Image.Image = null;
+            };
         }
         private void CustomerDataControl_Load(object sender, EventArgs e)
         {
@@ -154,6 +160,7 @@ namespace CRM
                 else
                 {
                     pic_Image.ImageLocation = null;
+                    pic_Image.Image = null;
                 }
                 pic_Image.SizeMode = PictureBoxSizeMode.Zoom;
                 pic_QR.Invalidate();
@@ -317,6 +324,7 @@ namespace CRM
 
             pic_Image.Tag = null;
             pic_Image.ImageLocation = null;
+            pic_Image.Image = null;
             pic_Image.Invalidate();
             SaveAll();
         }
@@ -573,6 +581,7 @@ namespace CRM
             string FilePath = ts.PICTUREBOX + Path.DirectorySeparatorChar + delId;
             pic_Image.Tag = null;
             pic_Image.ImageLocation = null;
+            pic_Image.Image = null;
             if (File.Exists(FilePath))
             {
                 File.Delete(FilePath);
@@ -592,6 +601,7 @@ namespace CRM
 
             pic_Image.Tag = null;
             pic_Image.ImageLocation = null;
+            pic_Image.Image = null;
             if (Directory.Exists(ts.PICTUREBOX))
             {
                 // This removes the whole image folder, which holds every customer's image, not

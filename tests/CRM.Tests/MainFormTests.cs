@@ -187,15 +187,31 @@ namespace CRM.Tests
         public void PictureIsReadAndRemoved()
         {
             MainForm form = Open();
-            AddCustomers(form, "A");
+            AddCustomers(form, "A", "B");
             string picture = Path.Combine(Path.GetTempPath(), "crm-test.png");
             using (var bmp = new System.Drawing.Bitmap(4, 4)) bmp.Save(picture);
             CustomerDataControl editor = Field<CustomerDataControl>(form, "customerDataControl1");
+            Action move = () => Call(form, "btn_MoveData_Click", Field<Button>(form, "btn_toFirstData"), EventArgs.Empty);
+            // Mono loads the picture in the background.
+            Action settle = () => { for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); } };
+            move();
             using (AnswerFile(picture)) Click(editor, "btn_ReadImage_Click");
+            settle();
+            Assert.NotNull(editor.pic_Image.Image);
             string id = Stored().Rows[0]["ID"].ToString();
             Assert.Equal(id, Stored().Rows[0]["Image"]);
             Assert.True(File.Exists(Path.Combine(DataFolder, "Picture", id)));
+            Call(form, "btn_MoveData_Click", Field<Button>(form, "btn_toNextData"), EventArgs.Empty);
+            Assert.Null(editor.pic_Image.Image);                                   // B has no picture
+            move();
+            Call(form, "AddData");                                                  // 追加 from A: an empty customer
+            settle();
+            Assert.Null(editor.pic_Image.Image);
+            move();
+            settle();
             Click(editor, "btn_DeleteImage_Click");
+            settle();
+            Assert.Null(editor.pic_Image.Image);
             Assert.Equal("", Stored().Rows[0]["Image"]);
             Assert.False(File.Exists(Path.Combine(DataFolder, "Picture", id)));
             form.Close();
