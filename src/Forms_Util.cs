@@ -787,6 +787,8 @@ namespace CRM {
 			}
 			const int scale = 3;
 			Rectangle page = e.PageBounds;
+			// Mono gives a landscape page's bounds unrotated, while its Graphics is landscape.
+			if (e.PageSettings.Landscape) page = new Rectangle(0, 0, page.Height, page.Width);
 			using (Bitmap bitmap = new Bitmap(page.Width * scale, page.Height * scale, System.Drawing.Imaging.PixelFormat.Format24bppRgb)) {
 				// At 100 dpi a pixel is the 1/100 inch of the page bounds and of Font.GetHeight.
 				bitmap.SetResolution(100, 100);
