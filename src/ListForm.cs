@@ -578,11 +578,21 @@ namespace CRM
             if (textSize.Width > drawRect.Width)
             {
                 // Text that is too wide is squeezed only horizontally to fit, and the clip trims
-                // any rest.
+                // any rest. It is drawn as outlines: libgdiplus narrows the glyphs of squeezed
+                // DrawString text but not their advance.
+                FontFamily ff = font.FontFamily;
+                float em = font.GetHeight(g) * ff.GetEmHeight(font.Style) / ff.GetLineSpacing(font.Style);
                 g.ScaleTransform(drawRect.Width / textSize.Width, 1);
+                using (System.Drawing.Drawing2D.GraphicsPath path = new System.Drawing.Drawing2D.GraphicsPath())
+                {
+                    IDJet.Utils.AddText(path, text, ff, font.Style, em, PointF.Empty);
+                    g.FillPath(Brushes.Black, path);
+                }
             }
-
-            g.DrawString(text, font, Brushes.Black, 0, 0);
+            else
+            {
+                g.DrawString(text, font, Brushes.Black, 0, 0);
+            }
 
             g.Restore(state);
         }

@@ -75,6 +75,63 @@ namespace CRM.Tests
             }
         }
 
+        static PrintDocument Printer(ListForm list)
+        {
+            PrintDocument doc = Field<PrintDocument>(list, "printDocument1");
+            // Mono's PageSettings answers only for an installed printer: a name in its CUPS list stands in.
+            Type unix = typeof(PageSettings).Assembly.GetType("System.Drawing.Printing.PrintingServicesUnix");
+            ((Hashtable)unix.GetField("installed_printers", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null))["test"] = null;
+            typeof(PrinterSettings).GetField("printer_name", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(doc.PrinterSettings, "test");
+            return doc;
+        }
+
+        [Fact]
+        public void ListPrintingKeepsSqueezedCellsAndLandscapePagesWhole()
+        {
+            MainForm form = Open();
+            AddCustomers(form, "A");
+            // Too wide for the TEL cells, which squeeze it; 会社FAX is the right-most column.
+            string ones = "1 1 1 1 1 1 1 1 1 1";
+            form.CRMDataSet.CRM.Rows[0]["Tel1"] = form.CRMDataSet.CRM.Rows[0]["CompanyFAX"] = ones;
+            List<string> seen = new List<string>();
+            foreach (string orientation in new[] { "portrait", "landscape" })
+            {
+                ListForm list = new ListForm();
+                list.crmDataSet1 = form.CRMDataSet;
+                list.Show();
+                Field<RadioButton>(list, "radioButton_pesonal_tel").Checked = true;
+                Field<RadioButton>(list, "radioButton_" + orientation).Checked = true;
+                // The page goes through CrmPrintDocument as Mono's PrintDocument.Print hands it over:
+                // the page bounds unrotated, the Graphics and margin bounds turned for landscape.
+                using (OnDialog(f =>
+                {
+                    PrintDocument doc = Printer(list);
+                    Rectangle margins = doc.DefaultPageSettings.Landscape ? new Rectangle(100, 100, 969, 627) : new Rectangle(100, 100, 627, 969);
+                    Bitmap page = new Bitmap(margins.Width + 200, margins.Height + 200);
+                    page.SetResolution(100, 100);
+                    using (page)
+                    using (Graphics g = Graphics.FromImage(page))
+                    using (Font font = new Font("ＭＳ ゴシック", 10))
+                    {
+                        g.Clear(Color.White);
+                        Call(doc, "OnPrintPage", new PrintPageEventArgs(g, margins, new Rectangle(0, 0, 827, 1169), doc.DefaultPageSettings));
+                        // The glyphs of the first line: the name, then the ten ones of TEL1 and of 会社FAX.
+                        int top = (int)(100 + font.GetHeight(g) * 3.5f), glyphs = 0;
+                        Func<int, bool> ink = x => Enumerable.Range(top, 15).Any(y => page.GetPixel(x, y).R < 128);
+                        for (int x = 1; x < page.Width; x++)
+                            if (ink(x) && !ink(x - 1)) glyphs++;
+                        seen.Add(orientation + " " + glyphs);
+                    }
+                    f.DialogResult = DialogResult.Cancel;
+                }))
+                {
+                    Click(list, "button_print_Click");
+                }
+            }
+            Assert.Equal(new[] { "portrait 21", "landscape 21" }, seen);
+            form.Close();
+        }
+
         [Fact]
         public void ListPrintingDrawsTheCustomersOfEachKind()
         {
@@ -109,11 +166,7 @@ namespace CRM.Tests
                 // is open, the pages are drawn onto 100 dpi A4 bitmaps as PrintDocument.Print draws them.
                 using (OnDialog(f =>
                 {
-                    PrintDocument doc = Field<PrintDocument>(list, "printDocument1");
-                    // Mono's PageSettings answers only for an installed printer: a name in its CUPS list stands in.
-                    Type unix = typeof(PageSettings).Assembly.GetType("System.Drawing.Printing.PrintingServicesUnix");
-                    ((Hashtable)unix.GetField("installed_printers", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null))["test"] = null;
-                    typeof(PrinterSettings).GetField("printer_name", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(doc.PrinterSettings, "test");
+                    PrintDocument doc = Printer(list);
                     PrintPageEventArgs e;
                     do
                     {
