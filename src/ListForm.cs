@@ -578,11 +578,16 @@ namespace CRM
             if (textSize.Width > drawRect.Width)
             {
                 // Text that is too wide is squeezed only horizontally to fit, and the clip trims
-                // any rest. It is drawn as outlines: libgdiplus narrows the glyphs of squeezed
-                // DrawString text but not their advance.
+                // any rest.
+                g.ScaleTransform(drawRect.Width / textSize.Width, 1);
+            }
+
+            // libgdiplus (Mono) narrows the glyphs of squeezed DrawString text but not their
+            // advance, so there squeezed text is drawn as outlines.
+            if (textSize.Width > drawRect.Width && Type.GetType("Mono.Runtime") != null)
+            {
                 FontFamily ff = font.FontFamily;
                 float em = font.GetHeight(g) * ff.GetEmHeight(font.Style) / ff.GetLineSpacing(font.Style);
-                g.ScaleTransform(drawRect.Width / textSize.Width, 1);
                 using (System.Drawing.Drawing2D.GraphicsPath path = new System.Drawing.Drawing2D.GraphicsPath())
                 {
                     IDJet.Utils.AddText(path, text, ff, font.Style, em, PointF.Empty);
