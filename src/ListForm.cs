@@ -582,7 +582,22 @@ namespace CRM
                 g.ScaleTransform(drawRect.Width / textSize.Width, 1);
             }
 
-            g.DrawString(text, font, Brushes.Black, 0, 0);
+            // libgdiplus (Mono) narrows the glyphs of squeezed DrawString text but not their
+            // advance, so there squeezed text is drawn as outlines.
+            if (textSize.Width > drawRect.Width && Type.GetType("Mono.Runtime") != null)
+            {
+                FontFamily ff = font.FontFamily;
+                float em = font.GetHeight(g) * ff.GetEmHeight(font.Style) / ff.GetLineSpacing(font.Style);
+                using (System.Drawing.Drawing2D.GraphicsPath path = new System.Drawing.Drawing2D.GraphicsPath())
+                {
+                    IDJet.Utils.AddText(path, text, ff, font.Style, em, PointF.Empty);
+                    g.FillPath(Brushes.Black, path);
+                }
+            }
+            else
+            {
+                g.DrawString(text, font, Brushes.Black, 0, 0);
+            }
 
             g.Restore(state);
         }
