@@ -91,8 +91,8 @@ namespace CRM.Tests
             MainForm form = Open();
             AddCustomers(form, "A");
             // Too wide for the TEL cells, which squeeze it; 会社FAX is the right-most column.
-            string ones = "1 1 1 1 1 1 1 1 1 1";
-            form.CRMDataSet.CRM.Rows[0]["Tel1"] = form.CRMDataSet.CRM.Rows[0]["CompanyFAX"] = ones;
+            string marks = "■ ■ ■ ■ ■ ■ ■ ■ ■ ■";
+            form.CRMDataSet.CRM.Rows[0]["Tel1"] = form.CRMDataSet.CRM.Rows[0]["CompanyFAX"] = marks;
             List<string> seen = new List<string>();
             foreach (string orientation in new[] { "portrait", "landscape" })
             {
@@ -115,7 +115,7 @@ namespace CRM.Tests
                     {
                         g.Clear(Color.White);
                         Call(doc, "OnPrintPage", new PrintPageEventArgs(g, margins, new Rectangle(0, 0, 827, 1169), doc.DefaultPageSettings));
-                        // The glyphs of the first line: the name, then the ten ones of TEL1 and of 会社FAX.
+                        // The glyphs of the first line: the name, then the ten marks of TEL1 and of 会社FAX.
                         int top = (int)(100 + font.GetHeight(g) * 3.5f), glyphs = 0;
                         Func<int, bool> ink = x => Enumerable.Range(top, 15).Any(y => page.GetPixel(x, y).R < 128);
                         for (int x = 1; x < page.Width; x++)
