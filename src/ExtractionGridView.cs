@@ -18,8 +18,8 @@ namespace CRM
 		public String SearchStr = null;
 		/// <summary>
 		/// For Kind 0: 0 contains, 1 does not contain, 2 equals, 3 differs, 4 starts with, 5 ends
-		/// with. For Kind 1: 0 equal, 1 not equal, 2 later, 3 earlier. For Kind 2: 0 checked, 1
-		/// unchecked. For Kind 3: 0 non-empty, 1 empty.
+		/// with. For Kind 1: 0 equal, 1 not equal, 2 that day or later, 3 that day or earlier. For
+		/// Kind 2: 0 checked, 1 unchecked. For Kind 3: 0 non-empty, 1 empty.
 		/// </summary>
 		public int Val = 0;
 
@@ -199,7 +199,7 @@ namespace CRM
 				//文字列
 				if(Kind == 0)
 				{
-					String tmp=(String)_crmDataSet.CRM.Rows[i][col];
+					String tmp=_crmDataSet.CRM.Rows[i][col].ToString();
 					
 					switch(Val)
 					{
@@ -235,9 +235,9 @@ namespace CRM
 							break;
 						case 1: if(data != search) add =_crmDataSet.CRM.Rows[i].ItemArray;  
 							break;
-						case 2: if(data > search ) add =_crmDataSet.CRM.Rows[i].ItemArray;
+						case 2: if(data >= search ) add =_crmDataSet.CRM.Rows[i].ItemArray;
 							break;
-						case 3: if(data < search ) add =_crmDataSet.CRM.Rows[i].ItemArray;
+						case 3: if(data <= search ) add =_crmDataSet.CRM.Rows[i].ItemArray;
 							break;
 					}
 				}
@@ -257,7 +257,7 @@ namespace CRM
 				//履歴
 				else if(Kind == 3)
 				{
-					string history = (string)_crmDataSet.CRM.Rows[i][col];
+					string history = _crmDataSet.CRM.Rows[i][col].ToString();
 					switch(Val)
 					{
 						case 0:
@@ -289,7 +289,7 @@ namespace CRM
 					if(Kind2 == 0)
 					{
 						//文字列
-						String tmp=(String)_crmDataSet.CRM.Rows[i][col2];
+						String tmp=_crmDataSet.CRM.Rows[i][col2].ToString();
 						
 						switch(Val2)
 						{
@@ -321,9 +321,9 @@ namespace CRM
 								break;
 							case 1: if(data != search) add2 =_crmDataSet.CRM.Rows[i].ItemArray;  
 								break;
-							case 2: if(data > search ) add2 =_crmDataSet.CRM.Rows[i].ItemArray;
+							case 2: if(data >= search ) add2 =_crmDataSet.CRM.Rows[i].ItemArray;
 								break;
-							case 3: if(data < search ) add2 =_crmDataSet.CRM.Rows[i].ItemArray;
+							case 3: if(data <= search ) add2 =_crmDataSet.CRM.Rows[i].ItemArray;
 								break;
 						}
 					}
@@ -343,7 +343,7 @@ namespace CRM
 					//履歴
 					else if(Kind2 == 3)
 					{
-						string history = (string)_crmDataSet.CRM.Rows[i][col2];
+						string history = _crmDataSet.CRM.Rows[i][col2].ToString();
 						switch(Val2)
 						{
 							case 0:

@@ -296,7 +296,7 @@ namespace CRM
                 // The subject is written first on its own line, the same layout button_open_Click
                 // reads.
                 sw.WriteLine(textBox_subject.Text.ToString(CultureInfo.CurrentCulture));
-                sw.WriteLine(textBox_body.Text);
+                sw.Write(textBox_body.Text);
                 sw.Close();
                 changemail = false;
             }

@@ -989,8 +989,11 @@ namespace CRM
                     // removing the row moves to the next customer and refilters that grid.
                     customerDataControl1.DeleteHistory(id);
                     // Removing a bound grid row deletes the DataRow through the binding source.
-                    // UpDataTable below sends the delete to the database.
+                    // UpDataTable below sends the delete to the database. The row entered on the
+                    // way loads nothing: in extraction view it would look up the removed customer.
+                    clear = true;
                     CustomerDataGridView.Rows.Remove(CustomerDataGridView.SelectedRows[0]);
+                    clear = false;
                 }
                 UpDataTable();
 
@@ -1472,8 +1475,8 @@ namespace CRM
 
         private void CustomerDataGridView_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
-            // While a reset is removing rows, row entry must not change the selection or load
-            // data.
+            // While a reset or 削除 is removing rows, row entry must not change the selection or
+            // load data.
             if (clear)
             {
                 return;

@@ -174,7 +174,7 @@ namespace CRM.Tests
         }
 
         [Fact]
-        public void ClosingAsksForADraftOnlyAfterAnEdit()
+        public void DraftReopensAsSavedAndClosingAsksOnlyAfterAnEdit()
         {
             string draft = Path.Combine(Path.GetTempPath(), "crm-draft.mfb");
             using (var mail = new MailForm())
@@ -188,6 +188,10 @@ namespace CRM.Tests
                 ((TextBox)Field<object>(mail, "textBox_body")).Text = "本文";
                 using (Answer(DialogResult.Cancel)) Call(mail, "MailForm_FormClosing", mail, close);
                 Assert.True(close.Cancel);                                     // edited again: asked
+                using (AnswerFile(draft + "2")) Call(mail, "button_save_Click", mail, EventArgs.Empty);
+                ((TextBox)Field<object>(mail, "textBox_body")).Text = "";
+                using (AnswerFile(draft + "2")) Call(mail, "button_open_Click", mail, EventArgs.Empty);
+                Assert.Equal("本文", ((TextBox)Field<object>(mail, "textBox_body")).Text);   // as saved, no line added
             }
         }
 

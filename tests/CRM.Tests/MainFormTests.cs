@@ -277,18 +277,33 @@ namespace CRM.Tests
             Click(form, "button2_Click");
             Assert.True(Field<DataGridView>(form, "CustomerDataGridView").Visible);
 
-            // A customer with no date (as imported from a CSV without one) matches no date condition.
+            // A customer with no date (as imported from a CSV without one) matches no date condition;
+            // 以降 and 以前 take in the day given.
             Field<CRMDataSet>(form, "CRMDataSet").CRM.Rows[1]["UpdateDate"] = "";
+            foreach (int pattern in new[] { 0, 2, 3 })
+            {
+                using (OnDialog(f =>
+                {
+                    Field<ComboBox>(f, "cmb_kind").SelectedIndex = 1;                  // 登録・更新日で
+                    Field<ComboBox>(f, "cmb_datepatern").SelectedIndex = pattern;     // と一致する, 以降, 以前
+                    Field<TextBox>(f, "txt_string").Text = DateTime.Today.ToString("yyyy/MM/dd");
+                    Field<Button>(f, "btn_Search").PerformClick();
+                }))
+                {
+                    Click(form, "btn_Extraction_Click");
+                }
+                Assert.Equal(2, extraction.Rows.Count);
+            }
             using (OnDialog(f =>
             {
-                Field<ComboBox>(f, "cmb_kind").SelectedIndex = 1;                  // 登録・更新日で
-                Field<TextBox>(f, "txt_string").Text = DateTime.Today.ToString("yyyy/MM/dd");
+                Field<ComboBox>(f, "cmb_Item").SelectedIndex = 6;                      // 登録区分, a number
+                Field<TextBox>(f, "txt_string").Text = "0";
                 Field<Button>(f, "btn_Search").PerformClick();
             }))
             {
                 Click(form, "btn_Extraction_Click");
             }
-            Assert.Equal(2, extraction.Rows.Count);
+            Assert.Equal(3, extraction.Rows.Count);
             form.Close();
         }
 
@@ -400,6 +415,25 @@ namespace CRM.Tests
             grid.Rows[1].Selected = true;
             using (Answer(DialogResult.OK)) Click(form, "btn_Delete_Click");
             Assert.Equal(new[] { "A", "A" }, Array.ConvertAll(Stored().Select(), r => (string)r["CustomerName"]));
+
+            // 削除 in the extraction view, of the customer that is also the main list's current row.
+            AddCustomers(form, "Ono", "Kato");
+            Call(grid, "OnCellClick", new DataGridViewCellEventArgs(1, 3));
+            using (OnDialog(f =>
+            {
+                Field<ComboBox>(f, "cmb_Item").SelectedIndex = 1;
+                Field<TextBox>(f, "txt_string").Text = "o";
+                Field<Button>(f, "btn_Search").PerformClick();
+            }))
+            {
+                Click(form, "btn_Extraction_Click");
+            }
+            DataGridView extraction = Field<DataGridView>(form, "extractionGridView1");
+            Call(extraction, "OnCellClick", new DataGridViewCellEventArgs(1, 1));
+            using (Answer(DialogResult.OK)) Click(form, "btn_Delete_Click");
+            Assert.Equal(new[] { "A", "A", "Ono" }, Array.ConvertAll(Stored().Select(), r => (string)r["CustomerName"]));
+            Assert.Equal(1, extraction.Rows.Count);
+            Assert.Equal("Ono", extraction.Rows[0].Cells["CustomerName"].Value);
             using (Answer(DialogResult.OK)) Click(form, "btn_Reset_Click");
             Assert.Empty(Stored().Rows);
             form.Close();
