@@ -34,12 +34,10 @@ namespace CRM
         public CustomerDataControl()
         {
             InitializeComponent();
-            // Mono loads an ImageLocation at once, in the background: a picture that arrives after
-            // the location was cleared is not shown.
-            pic_Image.LoadCompleted += delegate
-            {
-                if (String.IsNullOrEmpty(pic_Image.ImageLocation)) pic_Image.Image = null;
-            };
+            // A picture is loaded as its location is set. Mono otherwise loads it in the background
+            // with one WebClient: a second set while it loads (a click raises RowEnter and
+            // CellClick) fails and leaves the "loading" placeholder.
+            pic_Image.WaitOnLoad = true;
         }
         private void CustomerDataControl_Load(object sender, EventArgs e)
         {
@@ -160,7 +158,6 @@ namespace CRM
                 else
                 {
                     pic_Image.ImageLocation = null;
-                    pic_Image.Image = null;
                 }
                 pic_Image.SizeMode = PictureBoxSizeMode.Zoom;
                 pic_QR.Invalidate();
@@ -324,7 +321,6 @@ namespace CRM
 
             pic_Image.Tag = null;
             pic_Image.ImageLocation = null;
-            pic_Image.Image = null;
             pic_Image.Invalidate();
             SaveAll();
         }
@@ -581,7 +577,6 @@ namespace CRM
             string FilePath = ts.PICTUREBOX + Path.DirectorySeparatorChar + delId;
             pic_Image.Tag = null;
             pic_Image.ImageLocation = null;
-            pic_Image.Image = null;
             if (File.Exists(FilePath))
             {
                 File.Delete(FilePath);
@@ -601,7 +596,6 @@ namespace CRM
 
             pic_Image.Tag = null;
             pic_Image.ImageLocation = null;
-            pic_Image.Image = null;
             if (Directory.Exists(ts.PICTUREBOX))
             {
                 // This removes the whole image folder, which holds every customer's image, not

@@ -72,6 +72,15 @@ namespace CRM
 			InitializeComponent();
 		}
 
+		/// <summary>
+		/// MultiSelect が false のとき、コードで選択した行だけを選択状態にする (Mono は前の選択を残す)。
+		/// </summary>
+		protected override void SetSelectedRowCore(int rowIndex, bool selected)
+		{
+			if (selected && !MultiSelect) ClearSelection();
+			base.SetSelectedRowCore(rowIndex, selected);
+		}
+
 		public CRMDataSet crmDataSet
 		{
 			get { return _crmDataSet; }

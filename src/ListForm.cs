@@ -591,6 +591,10 @@ namespace CRM
                 using (System.Drawing.Drawing2D.GraphicsPath path = new System.Drawing.Drawing2D.GraphicsPath())
                 {
                     IDJet.Utils.AddText(path, text, ff, font.Style, em, PointF.Empty);
+                    // libgdiplus rounds the outline's glyph advances to whole units (a half-width
+                    // glyph comes out about 5% wider than measured), so an outline wider than the
+                    // measured text is squeezed further to fit.
+                    g.ScaleTransform(textSize.Width / Math.Max(textSize.Width, path.GetBounds().Right), 1);
                     g.FillPath(Brushes.Black, path);
                 }
             }

@@ -1273,7 +1273,6 @@ namespace CRM
         {
             BackupForm backform = new BackupForm();
             customerDataControl1.pic_Image.ImageLocation = null;
-            customerDataControl1.pic_Image.Image = null;
             // The view and editor are only reloaded when the backup dialog returns OK. The editor
             // is refreshed in every case.
             if (backform.ShowDialog() == System.Windows.Forms.DialogResult.OK)

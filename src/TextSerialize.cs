@@ -12,10 +12,11 @@ namespace CRM
 	{
         /// <summary>
         /// Set once when the type is first used; the resource text is appended with no separator,
-        /// so it must carry its own leading one.
+        /// so it must carry its own leading one. GetFullPath gives its backslashes as the system's
+        /// separator under Mono (MONO_IOMAP), for what takes the path without it (Image.FromFile).
         /// </summary>
-        public static string DataFolder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData)
-            + Properties.Resources.CRMDataFolder;
+        public static string DataFolder = Path.GetFullPath(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData)
+            + Properties.Resources.CRMDataFolder);
 		public string SETTING
 		{
 			get { return DataFolder + Path.DirectorySeparatorChar + "Setting.crm"; }

@@ -11,6 +11,6 @@ export XDG_CONFIG_HOME=$(mktemp -d) MONO_IOMAP=all
 export TMPDIR=$XDG_CONFIG_HOME
 trap 'rm -rf "$XDG_CONFIG_HOME"' EXIT
 cd "$out"
-# The fonts the forms are laid out for (README, "Start the program").
-export FONTCONFIG_FILE=$PWD/fonts.conf
+# The fonts and the culture the forms are laid out for (README, "Start the program").
+export FONTCONFIG_FILE=$PWD/fonts.conf LANG=ja_JP.UTF-8
 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" CRM.Tests.dll -noshadow -parallel none -xml "$PWD/results.xml" "$@"

@@ -225,25 +225,22 @@ namespace CRM.Tests
             using (var bmp = new System.Drawing.Bitmap(4, 4)) bmp.Save(picture);
             CustomerDataControl editor = Field<CustomerDataControl>(form, "customerDataControl1");
             Action move = () => Call(form, "btn_MoveData_Click", Field<Button>(form, "btn_toFirstData"), EventArgs.Empty);
-            // Mono loads the picture in the background.
-            Action settle = () => { for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); } };
             move();
             using (AnswerFile(picture)) Click(editor, "btn_ReadImage_Click");
-            settle();
             Assert.NotNull(editor.pic_Image.Image);
             string id = Stored().Rows[0]["ID"].ToString();
             Assert.Equal(id, Stored().Rows[0]["Image"]);
             Assert.True(File.Exists(Path.Combine(DataFolder, "Picture", id)));
             Call(form, "btn_MoveData_Click", Field<Button>(form, "btn_toNextData"), EventArgs.Empty);
             Assert.Null(editor.pic_Image.Image);                                   // B has no picture
+            // A click on A loads it twice under Mono (RowEnter and CellClick): it shows at once.
+            Call(Field<DataGridView>(form, "CustomerDataGridView"), "OnCellClick", new DataGridViewCellEventArgs(1, 0));
+            Assert.Equal(4, editor.pic_Image.Image.Width);
             move();
             Call(form, "AddData");                                                  // 追加 from A: an empty customer
-            settle();
             Assert.Null(editor.pic_Image.Image);
             move();
-            settle();
             Click(editor, "btn_DeleteImage_Click");
-            settle();
             Assert.Null(editor.pic_Image.Image);
             Assert.Equal("", Stored().Rows[0]["Image"]);
             Assert.False(File.Exists(Path.Combine(DataFolder, "Picture", id)));
@@ -269,9 +266,18 @@ namespace CRM.Tests
             DataGridView extraction = Field<DataGridView>(form, "extractionGridView1");
             Assert.True(extraction.Visible);
             Assert.Equal(2, extraction.Rows.Count);
+            // The arrows move the one highlighted row, and the editor and counter follow it.
+            TextBox name = Field<TextBox>(Field<CustomerDataControl>(form, "customerDataControl1"), "txt_CustomerName");
+            string seen = "", first = "1/2" + extraction.Rows[0].Cells["CustomerName"].Value, second = "2/2" + extraction.Rows[1].Cells["CustomerName"].Value;
+            foreach (string button in new[] { "btn_toFirstData", "btn_toNextData", "btn_toBeforeData", "btn_toLastData" })
+            {
+                Call(form, "btn_MoveData_Click", Field<Button>(form, button), EventArgs.Empty);
+                seen += Field<Label>(form, "lbl_Select").Text + name.Text + extraction.SelectedRows.Count + " ";
+            }
+            Assert.Equal(first + "1 " + second + "1 " + first + "1 " + second + "1 ", seen);
             int print = (int)CustomerData.EColms.Print;
             Call(extraction, "OnCellClick", new DataGridViewCellEventArgs(print, 1));     // before the selection moves, as Mono does
-            Assert.Equal(extraction.Rows[1].Cells["CustomerName"].Value, Field<TextBox>(Field<CustomerDataControl>(form, "customerDataControl1"), "txt_CustomerName").Text);
+            Assert.Equal(extraction.Rows[1].Cells["CustomerName"].Value, name.Text);
             Call(form, "extractionGridView1_CellContentClick", extraction, new DataGridViewCellEventArgs(print, 1));
             Assert.Equal(new[] { false, false, true }, Array.ConvertAll(Stored().Select(), r => (bool)r["Print"]));
             Click(form, "button2_Click");

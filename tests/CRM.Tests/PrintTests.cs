@@ -90,9 +90,10 @@ namespace CRM.Tests
         {
             MainForm form = Open();
             AddCustomers(form, "A");
-            // Too wide for the TEL cells, which squeeze it; 会社FAX is the right-most column.
-            string marks = "■ ■ ■ ■ ■ ■ ■ ■ ■ ■";
-            form.CRMDataSet.CRM.Rows[0]["Tel1"] = form.CRMDataSet.CRM.Rows[0]["CompanyFAX"] = marks;
+            // Too wide for the TEL cells, which squeeze them: full-width marks, and half-width text in
+            // 会社FAX, the right-most column, whose outline comes out wider than measured under Mono.
+            form.CRMDataSet.CRM.Rows[0]["Tel1"] = "■ ■ ■ ■ ■ ■ ■ ■ ■ ■";
+            form.CRMDataSet.CRM.Rows[0]["CompanyFAX"] = "W" + new string(' ', 30) + "W";
             List<string> seen = new List<string>();
             foreach (string orientation in new[] { "portrait", "landscape" })
             {
@@ -115,7 +116,7 @@ namespace CRM.Tests
                     {
                         g.Clear(Color.White);
                         Call(doc, "OnPrintPage", new PrintPageEventArgs(g, margins, new Rectangle(0, 0, 827, 1169), doc.DefaultPageSettings));
-                        // The glyphs of the first line: the name, then the ten marks of TEL1 and of 会社FAX.
+                        // The glyphs of the first line: the name, the ten marks of TEL1 and the two W of 会社FAX.
                         int top = (int)(100 + font.GetHeight(g) * 3.5f), glyphs = 0;
                         Func<int, bool> ink = x => Enumerable.Range(top, 15).Any(y => page.GetPixel(x, y).R < 128);
                         for (int x = 1; x < page.Width; x++)
@@ -128,7 +129,7 @@ namespace CRM.Tests
                     Click(list, "button_print_Click");
                 }
             }
-            Assert.Equal(new[] { "portrait 21", "landscape 21" }, seen);
+            Assert.Equal(new[] { "portrait 13", "landscape 13" }, seen);
             form.Close();
         }
 
