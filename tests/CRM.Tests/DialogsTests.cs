@@ -148,14 +148,17 @@ namespace CRM.Tests
                 // MailForm.Send runs on a worker thread in the program too.
                 var send = new Thread(() => { try { Call(mail, "Send"); } catch (Exception e) { error = e; } });
                 send.Start();
-                // Send asks about a log file and reports the end in message boxes: answer them No/OK.
+                // Send asks about a log file and reports the end in message boxes: answer each once,
+                // No/OK (an answered box stays listed for a while after its window is gone, and a
+                // BeginInvoke on it then throws).
+                var seen = new HashSet<Form>();
                 for (int i = 0; i < 300 && !send.Join(200); i++)
                 {
                     var forms = new List<Form>();
                     foreach (Form f in Application.OpenForms) forms.Add(f);
                     foreach (Form f in forms)
                     {
-                        if (f.GetType().Name == "MessageBoxForm")
+                        if (f.GetType().Name == "MessageBoxForm" && seen.Add(f))
                             f.BeginInvoke((MethodInvoker)delegate { shown += Field<string>(f, "msgbox_text"); f.DialogResult = DialogResult.No; });
                     }
                 }
