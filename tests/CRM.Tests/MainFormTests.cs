@@ -76,6 +76,20 @@ namespace CRM.Tests
             return timer;
         }
 
+        /// <summary>Runs 抽出 with one text condition: 項目 by its index, and the text it is to contain.</summary>
+        static void Extract(MainForm form, int item, string text)
+        {
+            using (OnDialog(f =>
+            {
+                Field<ComboBox>(f, "cmb_Item").SelectedIndex = item;
+                Field<TextBox>(f, "txt_string").Text = text;
+                Field<Button>(f, "btn_Search").PerformClick();
+            }))
+            {
+                Click(form, "btn_Extraction_Click");
+            }
+        }
+
         internal static T Field<T>(object target, string name)
         {
             return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
@@ -254,15 +268,7 @@ namespace CRM.Tests
             AddCustomers(form, "青木", "井上", "青山");
             DataGridView list = Field<DataGridView>(form, "CustomerDataGridView");
             list.Sort(list.Columns["CustomerName"], System.ComponentModel.ListSortDirection.Descending);
-            using (OnDialog(f =>
-            {
-                Field<ComboBox>(f, "cmb_Item").SelectedIndex = 1;
-                Field<TextBox>(f, "txt_string").Text = "青";
-                Field<Button>(f, "btn_Search").PerformClick();
-            }))
-            {
-                Click(form, "btn_Extraction_Click");
-            }
+            Extract(form, 1, "青");
             DataGridView extraction = Field<DataGridView>(form, "extractionGridView1");
             Assert.True(extraction.Visible);
             Assert.Equal(2, extraction.Rows.Count);
@@ -300,15 +306,7 @@ namespace CRM.Tests
                 }
                 Assert.Equal(2, extraction.Rows.Count);
             }
-            using (OnDialog(f =>
-            {
-                Field<ComboBox>(f, "cmb_Item").SelectedIndex = 6;                      // 登録区分, a number
-                Field<TextBox>(f, "txt_string").Text = "0";
-                Field<Button>(f, "btn_Search").PerformClick();
-            }))
-            {
-                Click(form, "btn_Extraction_Click");
-            }
+            Extract(form, 6, "0");  // 登録区分, a number
             Assert.Equal(3, extraction.Rows.Count);
             form.Close();
         }
@@ -425,15 +423,7 @@ namespace CRM.Tests
             // 削除 in the extraction view, of the customer that is also the main list's current row.
             AddCustomers(form, "Ono", "Kato");
             Call(grid, "OnCellClick", new DataGridViewCellEventArgs(1, 3));
-            using (OnDialog(f =>
-            {
-                Field<ComboBox>(f, "cmb_Item").SelectedIndex = 1;
-                Field<TextBox>(f, "txt_string").Text = "o";
-                Field<Button>(f, "btn_Search").PerformClick();
-            }))
-            {
-                Click(form, "btn_Extraction_Click");
-            }
+            Extract(form, 1, "o");
             DataGridView extraction = Field<DataGridView>(form, "extractionGridView1");
             Call(extraction, "OnCellClick", new DataGridViewCellEventArgs(1, 1));
             using (Answer(DialogResult.OK)) Click(form, "btn_Delete_Click");
