@@ -149,7 +149,10 @@ namespace CRM
                 cmb_Group2.Text = customerData.Group2;
                 txt_Remarks.Text = customerData.Remarks;
                 pic_Image.Tag = customerData.Image;
-                if ((pic_Image.Tag != null) && ((string)pic_Image.Tag != string.Empty))
+                // A picture file that is gone (deleted with the customer whose ID named it) leaves the
+                // box empty: loading it would throw and skip the rest of this method.
+                if ((pic_Image.Tag != null) && ((string)pic_Image.Tag != string.Empty)
+                    && File.Exists(ts.PICTUREBOX + Path.DirectorySeparatorChar + customerData.Image))
                 {
                     // Tag holds only the file name. The full path is rebuilt under ts.PICTUREBOX
                     // each time.

@@ -258,6 +258,14 @@ namespace CRM.Tests
             Assert.Null(editor.pic_Image.Image);
             Assert.Equal("", Stored().Rows[0]["Image"]);
             Assert.False(File.Exists(Path.Combine(DataFolder, "Picture", id)));
+            // A's picture file gone from the folder: A still shows its own 登録・更新日, in an empty box.
+            using (AnswerFile(picture)) Click(editor, "btn_ReadImage_Click");
+            File.Delete(Path.Combine(DataFolder, "Picture", id));
+            Field<CRMDataSet>(form, "CRMDataSet").CRM.Rows[1]["UpdateDate"] = "2020/01/01";
+            Call(form, "btn_MoveData_Click", Field<Button>(form, "btn_toNextData"), EventArgs.Empty);
+            move();
+            Assert.Equal(DateTime.Today, Field<DateTimePicker>(editor, "dateTimePicker1").Value.Date);
+            Assert.Null(editor.pic_Image.Image);
             form.Close();
         }
 
