@@ -180,7 +180,7 @@ namespace CRM
             {
                 btnBefore.Enabled = false;
             }
-            else if (CSVINDEX - 1 <= SelectCSVIndex)
+            if (CSVINDEX - 1 <= SelectCSVIndex)
             {
                 btnNext.Enabled = false;
             }
@@ -222,7 +222,7 @@ namespace CRM
                 // A value wrapped in double quotes loses both quotes: "abc" in quotes becomes abc.
                 // A lone quote character matches both tests and becomes empty, and the length
                 // check stops the second Remove.
-                if (csvList[i].IndexOf('\"') == 0 && csvList[i].LastIndexOf('\"') == csvList[i].Length - 1)
+                if (csvList[i] != null && csvList[i].IndexOf('\"') == 0 && csvList[i].LastIndexOf('\"') == csvList[i].Length - 1)
                 {
                     csvList[i] = csvList[i].Remove(0, 1);
                    
@@ -299,8 +299,8 @@ namespace CRM
             List<string> strList = new List<string>();
             foreach (string[] itemArray in CSVList)
             {
-                // Rows too short to have the column are skipped, so the result can be shorter than
-                // the row count.
+                // A row too short to have the column gives null, so each value stays at its row's
+                // index.
                 if (itemArray.Length > csvIndex)
                 {
                     try
@@ -308,6 +308,10 @@ namespace CRM
                         strList.Add(itemArray[csvIndex]);
                     }
                     catch { }
+                }
+                else
+                {
+                    strList.Add(null);
                 }
             }
             return strList;
@@ -437,6 +441,8 @@ namespace CRM
                 return;
             }
 
+            // Fields assigned by hand before are released first, as 全解除 does.
+            btnAllDettach_Click(sender, e);
             SelectNumList = obj;
 
             for(int  dbIndex=0; dbIndex < SelectNumList.Length; dbIndex++)

@@ -92,5 +92,34 @@ namespace CRM.Tests
             }
             form.Close();
         }
+
+        [Fact]
+        public void ShortRowsAndARestoredMappingKeepEachValueOnItsRow()
+        {
+            MainForm form = Open();
+            string file = Path.Combine(Path.GetTempPath(), "crm-short.csv");
+            File.WriteAllLines(file, new[] { "山田,090,メモ", "田中", "佐藤,080,メモ2" }, System.Text.Encoding.GetEncoding(932));
+            Action<Form, int, CustomerData.EColms> attach = (f, csv, field) =>
+            {
+                Field<ListBox>(f, "listBoxCSV").SelectedIndex = csv;
+                Field<ListBox>(f, "listBoxDB").SelectedIndex = (int)field - 1;
+                Field<Button>(f, "btnAttach").PerformClick();
+            };
+            // 名前 and 備考 by hand; then, the next time, a column onto メール by mistake before 前回の割り当てを実行.
+            Action<Form>[] maps = {
+                f => { attach(f, 0, CustomerData.EColms.CustomerName); attach(f, 1, CustomerData.EColms.Remarks); },
+                f => { attach(f, 1, CustomerData.EColms.Mail); Field<Button>(f, "btn_RoadCsvList").PerformClick(); } };
+            foreach (Action<Form> map in maps)
+            {
+                InportExport(form, file, f =>
+                {
+                    if (f is InportExportForm) Field<Button>(f, "btn_Inport").PerformClick();
+                    else { map(f); Field<Button>(f, "btnOK").PerformClick(); }
+                });
+            }
+            Assert.Equal("山田メモ 田中 佐藤メモ2 山田メモ 田中 佐藤メモ2 ",
+                string.Concat(Stored().Select().Select(r => r["CustomerName"] + "" + r["Remarks"] + r["Mail"] + " ")));
+            form.Close();
+        }
     }
 }
