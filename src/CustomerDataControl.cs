@@ -126,11 +126,11 @@ namespace CRM
                 txt_Kana.Text = customerData.Kana;
                 cmb_Sex.Text = customerData.Sex;
 
-                if ((customerData.Birthday != null) && (customerData.Birthday != String.Empty))
+                if (DateTime.TryParse(customerData.Birthday, out DateTime birthday))
                 {
-                    // Birthday is expected in the "yyyy年MM月dd日" form that GetData writes. A parse
-                    // failure jumps to the catch.
-                    dtp_Birthday.Value = DateTime.Parse(customerData.Birthday);
+                    // Birthday is expected in the "yyyy年MM月dd日" form that GetData writes. Text that
+                    // is no date (as a CSV may bring) shows today, as an empty one does.
+                    dtp_Birthday.Value = birthday;
                 }
                 else
                 {
@@ -164,10 +164,11 @@ namespace CRM
                 }
                 pic_Image.SizeMode = PictureBoxSizeMode.Zoom;
                 pic_QR.Invalidate();
-                // An empty UpdateDate leaves dateTimePicker1 showing whatever it held before.
-                if ((customerData.UpdateDate != null) && (customerData.UpdateDate != String.Empty))
+                // An empty UpdateDate, or one that is no date, leaves dateTimePicker1 showing
+                // whatever it held before.
+                if (DateTime.TryParse(customerData.UpdateDate, out DateTime updateDate))
                 {
-                    dateTimePicker1.Value = DateTime.Parse(customerData.UpdateDate);
+                    dateTimePicker1.Value = updateDate;
                 }
                 SetHistoryData(customerData.Id);
 
@@ -264,13 +265,12 @@ namespace CRM
                 System.TimeSpan TS = System.DateTime.Now - FDDate;
                 int AgeDays = 0;
                 int Age;
-                // One day is taken off per leap year from the birth year up to the year before
-                // this one, and the rest is divided by 365. For example, born 1990-06-15 and
-                // computed on 2020-06-15: 10958 days, minus 7 leap years (1992–2016), gives 10951,
-                // and 10951 / 365 = 30.
-                for (int i = FDDate.Year; i < System.DateTime.Now.Year; i++)
+                // One day is taken off per 29 February from the birth date up to today, and the
+                // rest is divided by 365. For example, born 1990-06-15 and computed on 2020-06-15:
+                // 10958 days, minus 8 leap days (1992–2020), gives 10950, and 10950 / 365 = 30.
+                for (int i = FDDate.Year; i <= System.DateTime.Now.Year; i++)
                 {
-                    if (System.DateTime.IsLeapYear(i))
+                    if (System.DateTime.IsLeapYear(i) && new DateTime(i, 2, 29) >= FDDate && new DateTime(i, 2, 29) <= System.DateTime.Now)
                     {
                         AgeDays += 1;
                     }
@@ -340,6 +340,7 @@ namespace CRM
             {
                 historyDlg.GetData();
             }
+            historyDlg.Dispose();
             // The table is written back whether or not the dialog was confirmed.
             UpdateTable();
         }
@@ -367,6 +368,7 @@ namespace CRM
                 EditHistoryData(data);
                 GridViewSelectChange();
             }
+            historyDlg.Dispose();
                         
         }
         #endregion
@@ -530,13 +532,13 @@ namespace CRM
         #region 操作する際
         private void GridViewSelectChange()
         {
-            if (dataGridView1.Rows.Count > 0)
+            if (dataGridView1.SelectedRows.Count > 0)
             {
                 btn_EditHistory.Enabled = true;
                 btn_DeleateHistory.Enabled = true;
                 // The Data column is hidden in the grid, and its text is shown in txt_Data
-                // instead.
-                string Data = (string)dataGridView1.SelectedRows[0].Cells["Data"].Value;
+                // instead. An empty (DBNull) one shows as empty.
+                string Data = dataGridView1.SelectedRows[0].Cells["Data"].Value as string;
                 txt_Data.Text = Data;
             }
             else
@@ -623,13 +625,16 @@ namespace CRM
         /// </summary>
         public bool SearchHistory(int searchID, string SelectItem, string SearchStr, int Val)
         {
-            // SelectItem must be one of the five labels Filter maps to a column name.
+            // SelectItem must be one of the five labels Filter maps to a column name. Any other
+            // label matches nothing.
             string filter = Filter(SelectItem);
+            if (filter == string.Empty) return false;
             string compStr = "";
             int customerID = -1;
             foreach (DataRow row in this.cRMDataSet.HistoryTable.Rows)
             {
-                compStr = (string)row[filter];
+                // An empty (DBNull) value is compared as empty text.
+                compStr = row[filter].ToString();
                 customerID = (int)row["CustomerID"];
                 switch (Val)
                 {
@@ -886,6 +891,9 @@ namespace CRM
                 }
                 Font font = new Font("ＭＳ Ｐゴシック", (float)(2 * cell));
                 g.DrawString(ErrStr, font, brush, bounds, format);
+                font.Dispose();
+                brush.Dispose();
+                format.Dispose();
             }
             #endregion
         }
@@ -1129,6 +1137,8 @@ namespace CRM
                         dt.Rows.Add(row);
                     }
                     nArray = 0;
+                    // A shorter next line leaves its missing fields null, not this line's values.
+                    adata = new string[dt.Columns.Count];
                     if (j >= nText) break;
                 }
                 // Skips the comma or LF that ended the field.

@@ -311,6 +311,7 @@ namespace CRM
                 {
                     cmb_Group1.Items.Add(s);
                 }
+                cf.Dispose();
             }
             else if (sender == btn_GroupName2)
             {
@@ -324,6 +325,7 @@ namespace CRM
                 {
                     cmb_Group2.Items.Add(s);
                 }
+                cf.Dispose();
             }
             else if (sender == btn_GroupName3)
             {
@@ -337,6 +339,7 @@ namespace CRM
                 {
                     cmb_Group3.Items.Add(s);
                 }
+                cf.Dispose();
             }
         }
 

@@ -81,9 +81,16 @@ namespace CRM.Tests
 
             form.Close();
             MainForm again = Open(false);                                   // restart
-            DataGridView grid = Field<DataGridView>(Field<CustomerDataControl>(again, "customerDataControl1"), "dataGridView1");
+            CustomerDataControl shown = Field<CustomerDataControl>(again, "customerDataControl1");
+            DataGridView grid = Field<DataGridView>(shown, "dataGridView1");
             Assert.Equal(0, grid.Rows.Count);
+            // B's dates are text that is no date (as a CSV may bring): B still shows its own fields and history.
+            CRMDataSet.CRMDataTable customers = Field<CRMDataSet>(again, "CRMDataSet").CRM;
+            customers.Rows[0]["Remarks"] = "Aの備考";
+            customers.Rows[1]["Birthday"] = customers.Rows[1]["UpdateDate"] = "不明";
+            Call(again, "btn_MoveData_Click", Field<Button>(again, "btn_toFirstData"), EventArgs.Empty);
             Call(again, "btn_MoveData_Click", Field<Button>(again, "btn_toLastData"), EventArgs.Empty);
+            Assert.Equal("", Field<TextBox>(shown, "txt_Remarks").Text);
             Assert.Equal(1, grid.Rows.Count);
             Assert.Equal("訪問", grid.Rows[0].Cells["Title"].Value);
             again.Close();
@@ -124,6 +131,43 @@ namespace CRM.Tests
             Assert.Equal(new[] { "壱" }, Array.ConvertAll(StoredHistory().Select(), r => (string)r["Title"]));
             using (Answer(DialogResult.OK)) Click(form, "btn_Reset_Click");
             Assert.Empty(StoredHistory().Rows);
+            form.Close();
+        }
+
+        [Fact]
+        public void EmptyValuesAndNoSelectionAreShownAndSearched()
+        {
+            MainForm form = Open();
+            AddCustomers(form, "A");
+            CustomerDataControl editor = Field<CustomerDataControl>(form, "customerDataControl1");
+            NewEntry(editor, "訪問");
+            // An entry whose 内容 and 区分１ are empty (NULL) in the database.
+            System.Data.DataRow row = Field<CRMDataSet>(editor, "cRMDataSet").HistoryTable.Rows[0];
+            row["Data"] = row["Group1"] = DBNull.Value;
+            editor.UpdateTable();
+            editor.FillTable();
+            DataGridView grid = Field<DataGridView>(editor, "dataGridView1");
+            TextBox data = Field<TextBox>(editor, "txt_Data");
+            data.Text = "前の内容";
+            Call(editor, "dataGridView1_CellClick", grid, new DataGridViewCellEventArgs(0, 0));
+            Assert.Equal("", data.Text);
+            grid.ClearSelection();                                          // Ctrl+click on the selected row
+            Call(editor, "dataGridView1_CellClick", grid, new DataGridViewCellEventArgs(0, 0));
+            Assert.False(Field<Button>(editor, "btn_EditHistory").Enabled);
+            // 抽出 by the history's 区分１: it does not contain 電話.
+            using (OnDialog(f =>
+            {
+                Field<ComboBox>(f, "cmb_kind").SelectedIndex = 5;
+                Field<ComboBox>(f, "cmb_History").SelectedIndex = 2;
+                Field<ComboBox>(f, "cmb_patern").SelectedIndex = 1;
+                Field<TextBox>(f, "txt_string").Text = "電話";
+                Field<Button>(f, "btn_Search").PerformClick();
+            }))
+            {
+                Click(form, "btn_Extraction_Click");
+            }
+            Assert.Equal(1, Field<DataGridView>(form, "extractionGridView1").Rows.Count);
+            Assert.False(editor.SearchHistory((int)Stored().Rows[0]["ID"], "日付が", "電話", 1));   // a label typed in
             form.Close();
         }
 
