@@ -164,11 +164,15 @@ namespace CRM
                 }
                 pic_Image.SizeMode = PictureBoxSizeMode.Zoom;
                 pic_QR.Invalidate();
-                // An empty UpdateDate, or one that is no date, leaves dateTimePicker1 showing
-                // whatever it held before.
+                // An empty UpdateDate, or one that is no date, shows today, as 生年月日 does: the
+                // previous customer's date left in the picker would be saved onto this one.
                 if (DateTime.TryParse(customerData.UpdateDate, out DateTime updateDate))
                 {
                     dateTimePicker1.Value = updateDate;
+                }
+                else
+                {
+                    dateTimePicker1.Value = DateTime.Today;
                 }
                 SetHistoryData(customerData.Id);
 

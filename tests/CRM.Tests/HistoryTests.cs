@@ -87,10 +87,12 @@ namespace CRM.Tests
             // B's dates are text that is no date (as a CSV may bring): B still shows its own fields and history.
             CRMDataSet.CRMDataTable customers = Field<CRMDataSet>(again, "CRMDataSet").CRM;
             customers.Rows[0]["Remarks"] = "Aの備考";
+            customers.Rows[0]["UpdateDate"] = "2020年01月01日";
             customers.Rows[1]["Birthday"] = customers.Rows[1]["UpdateDate"] = "不明";
             Call(again, "btn_MoveData_Click", Field<Button>(again, "btn_toFirstData"), EventArgs.Empty);
             Call(again, "btn_MoveData_Click", Field<Button>(again, "btn_toLastData"), EventArgs.Empty);
             Assert.Equal("", Field<TextBox>(shown, "txt_Remarks").Text);
+            Assert.Equal(DateTime.Today, Field<DateTimePicker>(shown, "dateTimePicker1").Value.Date);   // not A's date
             Assert.Equal(1, grid.Rows.Count);
             Assert.Equal("訪問", grid.Rows[0].Cells["Title"].Value);
             again.Close();
