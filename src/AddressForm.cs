@@ -661,6 +661,8 @@ namespace CRM
 
 			BlockInfo.bAddressData = false;
 			BlockInfo.bSenderData = false;
+			if (AtenaData == null)
+				return;
 
 			// A field type sets only the flags for its own side. Info objects count only on the
 			// sender side.
@@ -719,6 +721,7 @@ namespace CRM
 			button_sender_item.Enabled = (checkBox_sender.Checked == true) && BlockInfo.bSenderInfo;
 			button_sender_default.Enabled = (checkBox_sender.Checked == true) && BlockInfo.bSenderData;
 			checkBox_sender.Enabled = BlockInfo.bSenderData;
+			button_image.Enabled = AtenaData != null;
 		}
 
 		//----
@@ -1079,6 +1082,8 @@ namespace CRM
 
 		private void pictureBox1_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
+			if (AtenaData == null)
+				return;
 			float w, h;
 			h = LabelRect.Height;
 			w = LabelRect.Width;
@@ -1609,6 +1614,8 @@ namespace CRM
 
 		private void SetPrintData(DataRow row)
 		{
+			if (AtenaData == null)
+				return;
 			int mailto = 0;
 			if (row["MailTo"] != DBNull.Value)
 			{

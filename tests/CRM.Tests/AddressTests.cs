@@ -122,6 +122,22 @@ namespace CRM.Tests
         }
 
         [Fact]
+        public void UnreadableLayoutsLeaveAnEmptyPreview()
+        {
+            NewUser();
+            File.WriteAllText(Path.Combine(DataFolder, "AtenaLayout.txt"), "Zip,0,100,100,400,80,ＭＳ 明朝,0,9\n");   // a record before any Group=
+            SenderPrintInfo sender = new SenderPrintInfo();
+            sender.bPrint = true;
+            sender.Save();
+            AddressForm form;
+            using (Answer(DialogResult.OK)) form = Open();      // 宛名情報の読み込みに失敗しました。
+            Assert.Null(form.AtenaData);
+            Call(form, "pictureBox1_MouseDown", form, new MouseEventArgs(MouseButtons.Left, 1, 100, 100, 0));
+            Assert.False(((Button)Field(form, "button_image").GetValue(form)).Enabled);
+            Close(form);
+        }
+
+        [Fact]
         public void PrintingMakesOnePagePerMarkedCustomer()
         {
             NewUser();
