@@ -171,7 +171,7 @@ namespace CRM
             //フォント名をコンボボックスに表示
             e.Graphics.DrawString(this.comboBox_fontname.Items[e.Index].ToString()
                 , FItalic
-                , new System.Drawing.SolidBrush(System.Drawing.Color.Black)
+                , System.Drawing.Brushes.Black
                 , e.Bounds.X
                 , e.Bounds.Y
             );
@@ -212,7 +212,12 @@ namespace CRM
                 SelObj.FonyStyle |= FontStyle.Italic;
             }
 
-            SelObj.FontSizeMax = int.Parse(this.comboBox_fontsize.Text.ToString());
+            // A size that is not a number keeps the stored one.
+            int fontSizeMax;
+            if (int.TryParse(this.comboBox_fontsize.Text.ToString(), out fontSizeMax))
+            {
+                SelObj.FontSizeMax = fontSizeMax;
+            }
 
 			if (this.radioButton_size_small.Checked)
 			{

@@ -138,6 +138,28 @@ namespace CRM.Tests
         }
 
         [Fact]
+        public void SenderItemsDialogKeepsTheMaximumSizeWhenTheEntryIsNoNumber()
+        {
+            NewUser();
+            AddressForm form = Open();
+            ((CheckBox)Field(form, "checkBox_sender").GetValue(form)).Checked = true;
+            InfoObj info = (InfoObj)form.AtenaData.SearchObj("InfoObj", true);
+            int size = info.FontSizeMax;
+            using (OnDialog(f =>
+            {
+                Field<ComboBox>(f, "comboBox_fontsize").Text = "abc";
+                Field<CheckBox>(f, "checkBox_Tel").Checked = true;
+                Field<Button>(f, "button_OK").PerformClick();
+            }))
+            {
+                Call(form, "button_sender_item_Click", form, EventArgs.Empty);
+            }
+            Assert.Equal(size, info.FontSizeMax);
+            Assert.True(((SenderPrintInfo)Field(form, "SenderInfo").GetValue(form)).bTel);
+            Close(form);
+        }
+
+        [Fact]
         public void PrintingMakesOnePagePerMarkedCustomer()
         {
             NewUser();
