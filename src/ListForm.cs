@@ -70,6 +70,11 @@ namespace CRM
         private float[] PrintWidths;
 
         /// <summary>
+        /// 印刷項目の間隔
+        /// </summary>
+        private float PrintSpace;
+
+        /// <summary>
         /// 行Index
         /// </summary>
         private int LineIndex;
@@ -265,11 +270,11 @@ namespace CRM
             if (TotalPage == 0)
             {
                 int lineNum;
-                // Rows per page, with the title taking 2 rows and each row 1.5 rows of pitch. For
-                // example, a row height of 10 and a margin height of 1000 give 995, then (995 -
-                // 10) / 15 = 65.67, so 66 rows. TotalPage is the ceiling: 130 lines give (130 +
-                // 65) / 66 = 2 pages.
-                float printableHeight = printBounds.Height - (dataRowHeight * 2) + dataAllRowHeight;
+                // Rows per page, with the title taking 2 rows, the header 1.5 and each row 1.5 rows
+                // of pitch. For example, a row height of 10 and a margin height of 1000 give 965,
+                // then (965 - 10) / 15 = 63.67, so 64 rows. TotalPage is the ceiling: 130 lines
+                // give (130 + 63) / 64 = 3 pages.
+                float printableHeight = printBounds.Height - (dataRowHeight * 2) - dataAllRowHeight;
                 lineNum = (int)((printableHeight - dataRowHeight) / dataAllRowHeight) + 1;
                 TotalPage = (TotalLine + lineNum - 1) / lineNum;
 
@@ -277,8 +282,10 @@ namespace CRM
                 float width = GetMaxTextLength(g, font, IsPrintCompany, searchItem);
                 // Column 0 is sized from the widest name actually present, so Columns[,0] is 0.
                 PrintWidths[0] = width + itemlineSpace / 2;
-                itemlineSpace = SetPrintWidths(g, font, printBounds.Width, PrintWidths);
+                PrintSpace = SetPrintWidths(g, font, printBounds.Width, PrintWidths);
             }
+            // Every page keeps the gap that the widths were fitted with.
+            itemlineSpace = PrintSpace;
 
             PageCount++;
 
@@ -403,6 +410,7 @@ namespace CRM
             {
                 e.HasMorePages = false;
             }
+            font.Dispose();
         }
 
         private int GetTotalLine()

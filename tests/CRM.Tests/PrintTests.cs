@@ -157,40 +157,60 @@ namespace CRM.Tests
                 { "pesonal_tel", new[] { "xx..xx..", "x..xx..x", "x......." } },
             };
             foreach (string kind in expected.Keys)
-            {
-                ListForm list = new ListForm();
-                list.crmDataSet1 = form.CRMDataSet;
-                list.Show();
-                Field<RadioButton>(list, "radioButton_" + kind).Checked = true;
-                List<string[]> pages = new List<string[]>();
-                // 印刷 sets the list up and opens the print dialog. No printer under Mono: while the dialog
-                // is open, the pages are drawn onto 100 dpi A4 bitmaps as PrintDocument.Print draws them.
-                using (OnDialog(f =>
-                {
-                    PrintDocument doc = Printer(list);
-                    PrintPageEventArgs e;
-                    do
-                    {
-                        Bitmap page = new Bitmap(827, 1169);
-                        page.SetResolution(100, 100);
-                        using (page)
-                        using (Graphics g = Graphics.FromImage(page))
-                        using (Font font = new Font("ＭＳ ゴシック", 10))
-                        {
-                            g.Clear(Color.White);
-                            e = new PrintPageEventArgs(g, new Rectangle(100, 100, 627, 969), new Rectangle(0, 0, 827, 1169), doc.DefaultPageSettings);
-                            Call(list, "printDocument1_PrintPage", doc, e);
-                            pages.Add(Cells(page, font.GetHeight(g)));
-                        }
-                    } while (e.HasMorePages && pages.Count < 3);
-                    f.DialogResult = DialogResult.Cancel;
-                }))
-                {
-                    Click(list, "button_print_Click");
-                }
-                Assert.Equal(new[] { expected[kind] }, pages);
-            }
+                Assert.Equal(new[] { expected[kind] }, PrintList(form, kind, 969, new List<string>()));
             form.Close();
+        }
+
+        [Fact]
+        public void ListPrintingCountsThePagesItFills()
+        {
+            MainForm form = Open();
+            AddCustomers(form, "青木 一郎", "井上 二郎", "上田 三郎", "江藤 四郎", "大野 五郎");
+            List<string> numbers = new List<string>();
+            // Margins 90 high hold the title (2 rows of 13.3), the header (1.5 rows) and two lines 1.5 rows apart.
+            List<string[]> pages = PrintList(form, "pesonal_address", 90, numbers);
+            Assert.Equal(new[] { 2, 2, 1 }, pages.Select(p => p.Length));
+            Assert.Equal(new[] { "1 / 3", "2 / 3", "3 / 3" }, numbers);
+            form.Close();
+        }
+
+        /// <summary>
+        /// 印刷 of one kind of list: it sets the list up and opens the print dialog. No printer under Mono:
+        /// while the dialog is open, the pages are drawn onto 100 dpi A4 bitmaps as PrintDocument.Print
+        /// draws them, the margins this high; each page's Cells, and its "page / pages" in numbers.
+        /// </summary>
+        static List<string[]> PrintList(MainForm form, string kind, int marginHeight, List<string> numbers)
+        {
+            ListForm list = new ListForm();
+            list.crmDataSet1 = form.CRMDataSet;
+            list.Show();
+            Field<RadioButton>(list, "radioButton_" + kind).Checked = true;
+            List<string[]> pages = new List<string[]>();
+            using (OnDialog(f =>
+            {
+                PrintDocument doc = Printer(list);
+                PrintPageEventArgs e;
+                do
+                {
+                    Bitmap page = new Bitmap(827, 1169);
+                    page.SetResolution(100, 100);
+                    using (page)
+                    using (Graphics g = Graphics.FromImage(page))
+                    using (Font font = new Font("ＭＳ ゴシック", 10))
+                    {
+                        g.Clear(Color.White);
+                        e = new PrintPageEventArgs(g, new Rectangle(100, 100, 627, marginHeight), new Rectangle(0, 0, 827, 1169), doc.DefaultPageSettings);
+                        Call(list, "printDocument1_PrintPage", doc, e);
+                        pages.Add(Cells(page, font.GetHeight(g)));
+                        numbers.Add(Field<int>(list, "PageCount") + " / " + Field<int>(list, "TotalPage"));
+                    }
+                } while (e.HasMorePages && pages.Count < 3);
+                f.DialogResult = DialogResult.Cancel;
+            }))
+            {
+                Click(list, "button_print_Click");
+            }
+            return pages;
         }
     }
 }
