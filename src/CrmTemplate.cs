@@ -90,6 +90,7 @@ namespace CRM
                             Pen LazyPen = new Pen(LineColor,thick);
                             myPen.DashStyle = DashStyle.Solid;
                             g.DrawLine(LazyPen,x1,y1,x2,y2);
+                            LazyPen.Dispose();
                         }
                     }
                     else if (sKubun=="RowRect") // 横線描画
@@ -112,6 +113,7 @@ namespace CRM
                             {
                                 Brush wabrush  = new SolidBrush(intcls==0? Color.Black : FigColor);
                                 g.FillRectangle(wabrush,x1,y1,x2-x1,y2-y1);
+                                wabrush.Dispose();
                             }
                         }
                     }
@@ -147,6 +149,7 @@ namespace CRM
                             }
                             g.DrawString(str1,font,gray==0?Brushes.Black:Brushes.White,x,y,stringFormat);
                             font.Dispose();
+                            stringFormat.Dispose();
                         }
                     }
                     else if (sKubun=="Frame1") // テキスト描画（１行）
@@ -195,6 +198,8 @@ namespace CRM
                                     Brush mybrush = new SolidBrush(col);
                                     g.DrawString(str1,font,mybrush,x,y,stringFormat);
                                     font.Dispose();
+                                    stringFormat.Dispose();
+                                    mybrush.Dispose();
                                 }
                             }
                         }
@@ -246,6 +251,8 @@ namespace CRM
                                     Brush mybrush = new SolidBrush(col);
                                     g.DrawString(str1,font,mybrush,rectangle,stringFormat);
                                     font.Dispose();
+                                    stringFormat.Dispose();
+                                    mybrush.Dispose();
                                 }
                             }
                         }
@@ -292,6 +299,8 @@ namespace CRM
                                     Brush mybrush = new SolidBrush(col);
                                     g.DrawString(str1,font,mybrush,x,y,stringFormat);
                                     font.Dispose();
+                                    stringFormat.Dispose();
+                                    mybrush.Dispose();
                                 }
                             }
                         }
@@ -331,8 +340,10 @@ namespace CRM
                                 }
                                 RectangleF rectangle = new RectangleF(x,y,w,h);
                                 Brush mybrush = new SolidBrush(col);
-                                g.DrawString(str1,font,mybrush,rectangle);
+                                g.DrawString(str1,font,mybrush,rectangle,stringFormat);
                                 font.Dispose();
+                                stringFormat.Dispose();
+                                mybrush.Dispose();
                             }
                         }
                     }
@@ -380,6 +391,7 @@ namespace CRM
                                     RectangleF rectangle = new RectangleF(x,y,w,h);
                                     g.DrawString(str1,font,System.Drawing.Brushes.Black,rectangle,stringFormat);
                                     font.Dispose();
+                                    stringFormat.Dispose();
 
                                     // The image goes in a second box of height ImgH directly below
                                     // the name box. Both borders are drawn after it so they stay
@@ -390,6 +402,7 @@ namespace CRM
                                     myPen.DashStyle = DashStyle.Solid;
                                     g.DrawRectangle(tenPen,x,y,w,h);
                                     g.DrawRectangle(tenPen,x,y+h,w,ImgH);
+                                    tenPen.Dispose();
                                 }
                             }
                         }
@@ -420,6 +433,7 @@ namespace CRM
                     }
                 } //　if (WK.Length>1) 
             }  // foreach (string Line in TemplateList)
+            myPen.Dispose();
         }
 
         // CSVの分割
@@ -491,6 +505,7 @@ namespace CRM
                     }
                 }
                 g.DrawImage(image, x + (w - vw) / 2, y + (h - vh) / 2 , vw, vh);			
+                image.Dispose();
             }
         }
 
@@ -733,11 +748,13 @@ namespace CRM
             // 用紙の描画
             System.Drawing.SolidBrush blankBrush = new SolidBrush(Color.White);
             g.FillRectangle(blankBrush, rc);
+            blankBrush.Dispose();
 
             // ペンの作成
             Pen myPen= new Pen(Color.Black,0);
             myPen.DashStyle = DashStyle.Solid;
             g.DrawRectangle(myPen, rc);
+            myPen.Dispose();
 
             DrawParts(g);
         }

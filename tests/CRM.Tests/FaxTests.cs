@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using static CRM.Tests.MainFormTests;
@@ -65,6 +67,20 @@ namespace CRM.Tests
                 Assert.Equal("見積書を送付します。\r\nご確認ください。",
                     ((string)Call(t, "GetParamLine", "Bikou")).Substring(9));
                 form.Close();
+            }
+
+            // A remarks line aligned R ends its text at the right of its box (0-100 mm, 0-394 px).
+            CrmTemplate right = new CrmTemplate();
+            right.SetTemplateText("Bikou,Bikou,0,0,100,20,5,R");
+            right.SetParameterText("Bikou,   ご確認", null);
+            using (Bitmap page = new Bitmap(827, 1169))
+            using (Graphics g = Graphics.FromImage(page))
+            {
+                g.Clear(Color.White);
+                right.Print(new PrintPageEventArgs(g, new Rectangle(100, 100, 627, 969), new Rectangle(0, 0, 827, 1169), new PageSettings()));
+                Func<int, bool> inked = x => Enumerable.Range(0, 80).Any(y => page.GetPixel(x, y).R < 128);
+                Assert.False(Enumerable.Range(0, 197).Any(inked));
+                Assert.True(Enumerable.Range(197, 197).Any(inked));
             }
         }
     }
