@@ -410,6 +410,7 @@ namespace CRM
                         break;
                     }
                     var mm = new MailMessage();
+                    SmtpClient client = null;
 
                     try
                     {
@@ -447,7 +448,7 @@ namespace CRM
                         }
 
                         // 送信処理
-                        var client = new SmtpClient();
+                        client = new SmtpClient();
                         client.Host = SMTP_Server;
                         client.Port = SMTP_Port;
                         client.DeliveryMethod = SmtpDeliveryMethod.Network;
@@ -502,7 +503,7 @@ namespace CRM
                         int tmpcnt = sendOK + 1;
                         stop = true;
                         log += DateTime.Now.ToString() + ",送信停止," ;
-                        log += "送信済み" + tmpcnt.ToString() + "件\r\n";
+                        log += "送信済み" + (sendOK - sendNG).ToString() + "件\r\n";
                         if (ex.InnerException == null)
                         {
                             log += tmpcnt.ToString() + "件目　," + (string)row["CustomerName"] + 
@@ -526,10 +527,15 @@ namespace CRM
                     }
                     finally
                     {
-                        // Each message is disposed whether it was sent, failed or ended the run.
+                        // Each message and its client are disposed whether it was sent, failed or
+                        // ended the run.
                         if (mm != null)
                         {
                             mm.Dispose();
+                        }
+                        if (client != null)
+                        {
+                            client.Dispose();
                         }
                     }
                 }
