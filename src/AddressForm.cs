@@ -1068,8 +1068,9 @@ namespace CRM
 				{
 					printDocument1.Print();
 				}
-				catch
+				catch (Exception ex)
 				{
+					MessageBox.Show("印刷に失敗しました。\r\n" + ex.Message);
 				}
 			}
 
@@ -1450,6 +1451,7 @@ namespace CRM
 
 			SolidBrush WBrush = new SolidBrush(Color.White);
 			e.Graphics.FillRectangle(WBrush, rr);
+			WBrush.Dispose();
 
 			// Scale is reused here as pixels per millimetre, the inverse of above, because frame
 			// rectangles are in label units.
@@ -1477,7 +1479,10 @@ namespace CRM
 			}
 
 			SolidBrush NBrush = new SolidBrush(Color.Blue);
-			e.Graphics.DrawRectangle(new Pen(NBrush, 1), LabelRect.X, LabelRect.Y, LabelRect.Width, LabelRect.Height);
+			Pen NPen = new Pen(NBrush, 1);
+			e.Graphics.DrawRectangle(NPen, LabelRect.X, LabelRect.Y, LabelRect.Width, LabelRect.Height);
+			NPen.Dispose();
+			NBrush.Dispose();
 		}
 
 		private void printDocument1_BeginPrint(object sender, System.Drawing.Printing.PrintEventArgs e)
