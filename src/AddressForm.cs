@@ -722,6 +722,7 @@ namespace CRM
 			button_sender_default.Enabled = (checkBox_sender.Checked == true) && BlockInfo.bSenderData;
 			checkBox_sender.Enabled = BlockInfo.bSenderData;
 			button_image.Enabled = AtenaData != null;
+			button_print.Enabled = AtenaData != null;
 		}
 
 		//----

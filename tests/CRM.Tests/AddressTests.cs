@@ -134,6 +134,7 @@ namespace CRM.Tests
             Assert.Null(form.AtenaData);
             Call(form, "pictureBox1_MouseDown", form, new MouseEventArgs(MouseButtons.Left, 1, 100, 100, 0));
             Assert.False(((Button)Field(form, "button_image").GetValue(form)).Enabled);
+            Assert.False(((Button)Field(form, "button_print").GetValue(form)).Enabled);
             Close(form);
         }
 
