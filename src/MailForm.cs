@@ -838,7 +838,7 @@ namespace CRM
             // placeholders are shown as typed.
             foreach (DataRow tmp in _dataset.CRM.Rows)
             {
-                if ((bool)tmp["HopeMail"] && (string)tmp["Mail"] != string.Empty)
+                if ((bool)tmp["HopeMail"] && ((string)tmp["Mail"]).Trim() != string.Empty)
                 {
                     row = tmp;
                 }
