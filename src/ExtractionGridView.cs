@@ -200,7 +200,7 @@ namespace CRM
 
 				// Kind 4 looks up history by row ID instead of reading col, so only the other
 				// kinds require a value in the column.
-				if(Kind != 4 && _crmDataSet.CRM.Rows[i][col] == System.DBNull.Value) break;
+				if(Kind != 4 && _crmDataSet.CRM.Rows[i][col] == System.DBNull.Value) continue;
 				// A fresh 54-slot array keeps null in slot 0. A matching condition replaces it
 				// with the row's ItemArray, and add[0] != null later means "matched".
 				object[] add=new object[54];
@@ -224,7 +224,7 @@ namespace CRM
 							break;
 						// Ends-with test: for "abc" and "bc", LastIndexOf gives 1 and 3 - 2 = 1,
 						// so it matches.
-						case 5: if(tmp.LastIndexOf(SearchStr) == tmp.Length - SearchStr.Length) add =_crmDataSet.CRM.Rows[i].ItemArray;
+						case 5: if(tmp.Length >= SearchStr.Length && tmp.LastIndexOf(SearchStr) == tmp.Length - SearchStr.Length) add =_crmDataSet.CRM.Rows[i].ItemArray;
 							break;
 					}
 				}
@@ -293,7 +293,7 @@ namespace CRM
 				else if(AndOr == 1 || AndOr == 2)
 				{
 					String col2= Filter(SelectItem2);
-					if(Kind2 != 4 && _crmDataSet.CRM.Rows[i][col2] == System.DBNull.Value) break;
+					if(Kind2 != 4 && _crmDataSet.CRM.Rows[i][col2] == System.DBNull.Value) continue;
 					object[] add2 = new object[54];
 					if(Kind2 == 0)
 					{
@@ -312,7 +312,7 @@ namespace CRM
 								break;
 							case 4: if(tmp.IndexOf(SearchStr2) == 0 ) add2 =_crmDataSet.CRM.Rows[i].ItemArray;
 								break;
-							case 5: if(tmp.LastIndexOf(SearchStr2) == tmp.Length - SearchStr2.Length) add2 =_crmDataSet.CRM.Rows[i].ItemArray;
+							case 5: if(tmp.Length >= SearchStr2.Length && tmp.LastIndexOf(SearchStr2) == tmp.Length - SearchStr2.Length) add2 =_crmDataSet.CRM.Rows[i].ItemArray;
 								break;
 						}
 					}

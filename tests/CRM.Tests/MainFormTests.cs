@@ -316,6 +316,34 @@ namespace CRM.Tests
             }
             Extract(form, 6, "0");  // 登録区分, a number
             Assert.Equal(3, extraction.Rows.Count);
+
+            // 名前 ends with 青山, または 名前 (then フリガナ) ends with the text: 上, one letter shorter
+            // than each text, matches neither, and a null フリガナ passes over that customer alone.
+            CRMDataSet.CRMDataTable table = Field<CRMDataSet>(form, "CRMDataSet").CRM;
+            table.Rows[0]["Kana"] = "ｱｵｷ";
+            table.Rows[1]["CustomerName"] = "上";
+            table.Rows[1]["Kana"] = DBNull.Value;
+            foreach (string text2 in new[] { "青木", "ｷ" })
+            {
+                using (OnDialog(f =>
+                {
+                    Field<ComboBox>(f, "cmb_Item").SelectedIndex = 1;
+                    Field<TextBox>(f, "txt_string").Text = "青山";
+                    Field<ComboBox>(f, "cmb_patern").SelectedIndex = 5;
+                    Field<RadioButton>(f, "rdo_or").Checked = true;
+                    Field<ComboBox>(f, "cmb_Item2").SelectedIndex = text2 == "ｷ" ? 2 : 1;
+                    Field<TextBox>(f, "txt_string2").Text = text2;
+                    Field<ComboBox>(f, "cmb_patern2").SelectedIndex = 5;
+                    Field<Button>(f, "btn_Search").PerformClick();
+                }))
+                {
+                    Click(form, "btn_Extraction_Click");
+                }
+                Assert.Equal(2, extraction.Rows.Count);
+            }
+            table.Rows[1]["CustomerName"] = DBNull.Value;                              // so does a null 名前
+            Extract(form, 1, "青");
+            Assert.Equal(2, extraction.Rows.Count);
             form.Close();
         }
 
