@@ -285,7 +285,7 @@ namespace CRM
                 {
                     if (extractionGridView1.Rows.Count < 1)
                     {
-                        extractionGridView1.Enabled = false;
+                        customerDataControl1.Enabled = false;
                         lbl_Select.Text = "0/0";
                     }
                     else

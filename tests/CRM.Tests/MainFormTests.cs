@@ -466,6 +466,11 @@ namespace CRM.Tests
             Assert.Equal(new[] { "A", "A", "Ono" }, Array.ConvertAll(Stored().Select(), r => (string)r["CustomerName"]));
             Assert.Equal(1, extraction.Rows.Count);
             Assert.Equal("Ono", extraction.Rows[0].Cells["CustomerName"].Value);
+            // Deleting the last one leaves the editor off, with nobody to show, and the list on.
+            using (Answer(DialogResult.OK)) Click(form, "btn_Delete_Click");
+            CustomerDataControl editor = Field<CustomerDataControl>(form, "customerDataControl1");
+            Assert.False(editor.Enabled);
+            Assert.True(extraction.Enabled);
             using (Answer(DialogResult.OK)) Click(form, "btn_Reset_Click");
             Assert.Empty(Stored().Rows);
             form.Close();
