@@ -1988,7 +1988,8 @@ namespace CRM
 
         private void CustomerDataGridView_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            id = (int)CustomerDataGridView.CurrentRow.Cells[(int)CustomerData.EColms.ID].Value;
+            if (CustomerDataGridView.CurrentRow != null)
+                id = (int)CustomerDataGridView.CurrentRow.Cells[(int)CustomerData.EColms.ID].Value;
         }
 
         private void CustomerDataGridView_Sorted(object sender, EventArgs e)
@@ -2021,7 +2022,8 @@ namespace CRM
 
         private void CustomerDataGridView_ColumnHeaderMouseClick_1(object sender, DataGridViewCellMouseEventArgs e)
         {
-            id = (int)CustomerDataGridView.CurrentRow.Cells[(int)CustomerData.EColms.ID].Value;
+            if (CustomerDataGridView.CurrentRow != null)
+                id = (int)CustomerDataGridView.CurrentRow.Cells[(int)CustomerData.EColms.ID].Value;
         }
 
         private void CustomerDataGridView_RowHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)

@@ -473,6 +473,7 @@ namespace CRM.Tests
             Assert.True(extraction.Enabled);
             using (Answer(DialogResult.OK)) Click(form, "btn_Reset_Click");
             Assert.Empty(Stored().Rows);
+            Call(grid, "OnColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(1, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));   // an empty list's header
             form.Close();
         }
     }
