@@ -244,6 +244,7 @@ namespace CRM
                 cmb_paterninput2.Visible = false;
                 cmb_datepatern2.Visible = false;
                 cmb_mark2.Visible = false;
+                cmb_History2.Visible = false;
             }
             else
             {
@@ -259,6 +260,7 @@ namespace CRM
                 cmb_paterninput2.Visible = false;
                 cmb_datepatern2.Visible = false;
                 cmb_mark2.Visible = false;
+                cmb_History2.Visible = false;
             }
         }
 

@@ -358,6 +358,14 @@ namespace CRM.Tests
             using (OnDialog(f =>
             {
                 if (!(f is SearchForm)) { seen += "(none) "; f.DialogResult = DialogResult.OK; return; }
+                // 条件2 by 履歴の文字列で, then 条件2なし and かつ again: its history item goes with the rest.
+                Field<RadioButton>(f, "rdo_and").Checked = true;
+                Field<ComboBox>(f, "cmb_kind2").SelectedIndex = 5;
+                foreach (string button in new[] { "rdo_notserch2", "rdo_and", "rdo_notserch2" })
+                {
+                    Field<RadioButton>(f, button).Checked = true;
+                    seen += Field<ComboBox>(f, "cmb_History2").Visible ? "履歴 " : "";
+                }
                 Field<ComboBox>(f, "cmb_Item").SelectedIndex = 1;
                 Field<TextBox>(f, "txt_string").Text = "青";
                 foreach (string button in new[] { "btn_seachafter", "btn_seachafter", "btn_seachbefore", "btn_seachbefore", "btn_seachafter", "btn_seachafter" })
