@@ -78,6 +78,7 @@ namespace CRM
 
                 //データコピー
                 System.IO.File.Copy(ts.CRMDATA, backupstr + Properties.Resources.CRMData, true);
+                string failed = string.Empty;
 
                 if (System.IO.Directory.Exists(ts.PICTUREBOX))
                 {
@@ -90,7 +91,8 @@ namespace CRM
                     foreach (String pic in pictures)
                     {
                         // A picture that cannot be copied, such as one held open by another
-                        // application, is skipped so the rest of the backup still completes.
+                        // application, is skipped so the rest of the backup still completes, and
+                        // is named in place of the completion message.
                         try
                         {
                             System.IO.File.Copy(pic, backuppicstr + System.IO.Path.DirectorySeparatorChar + System.IO.Path.GetFileName(pic), true);
@@ -98,11 +100,15 @@ namespace CRM
                         catch
                         {
                             //画像が他のアプリケーションにアクセスされているとき
+                            failed += "\r\n" + System.IO.Path.GetFileName(pic);
                         }
                     }
                 }
 
-                MessageBox.Show("バックアップを作成しました。", "完了", MessageBoxButtons.OK);
+                if (failed != string.Empty)
+                    MessageBox.Show("次の画像はバックアップできませんでした。" + failed, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                else
+                    MessageBox.Show("バックアップを作成しました。", "完了", MessageBoxButtons.OK);
             }
 
             Listupdate();

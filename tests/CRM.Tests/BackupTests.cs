@@ -10,17 +10,20 @@ namespace CRM.Tests
 {
     public class BackupTests
     {
-        static void Backup(MainForm form, Action<BackupForm> action)
+        /// <summary>バックアップ as the user runs it; returns the titles of the messages it shows.</summary>
+        static string Backup(MainForm form, Action<BackupForm> action)
         {
+            string seen = "";
             using (OnDialog(f =>
             {
                 if (f is BackupForm) action((BackupForm)f);
                 else if (f is StringEditDlg) Field<Button>(f, "btn_OK").PerformClick();
-                else f.DialogResult = DialogResult.OK;      // the confirmations and 完了
+                else { seen += f.Text + " "; f.DialogResult = DialogResult.OK; }      // the confirmations and 完了
             }))
             {
                 Click(form, "btn_Backup_Click");
             }
+            return seen;
         }
 
         [Fact]
@@ -38,6 +41,14 @@ namespace CRM.Tests
             });
             string backup = Path.Combine(DataFolder, "BACKUP", DateTime.Today.ToString("yyyyMMdd"));
             Assert.True(File.Exists(Path.Combine(backup, "CRM.mdb")));
+            using (new FileStream(picture, FileMode.Open, FileAccess.ReadWrite, FileShare.None))   // held open by another program
+            {
+                Assert.Equal("確認 エラー ", Backup(form, f =>
+                {
+                    Field<Button>(f, "btn_Backup").PerformClick();
+                    Field<Button>(f, "btn_close").PerformClick();
+                }));
+            }
 
             AddCustomers(form, "上田");
             File.WriteAllText(picture, "after");
