@@ -43,7 +43,7 @@ namespace CRM
                 mutexObject = new Mutex(false, strAppConstName);
 
             }
-            catch (ApplicationException)
+            catch (Exception e) when (e is ApplicationException || e is UnauthorizedAccessException)
             {
                 MessageBox.Show("すでに起動しています。2つ同時には起動できません。", "多重起動禁止");
                 return;
@@ -107,12 +107,20 @@ namespace CRM
                 if (checkProcess.Id != curProcess.Id)
                 {
                     // プロセスのフルパス名を比較して同じアプリケーションか検証
-                    if (string.Compare(
-                        checkProcess.MainModule.FileName,
-                        curProcess.MainModule.FileName, true) == 0)
+                    // A process of another user, elevated or of another bitness hides its module, so it
+                    // is passed over.
+                    try
                     {
-                        // 同じフルパス名のプロセスを取得
-                        return checkProcess;
+                        if (string.Compare(
+                            checkProcess.MainModule.FileName,
+                            curProcess.MainModule.FileName, true) == 0)
+                        {
+                            // 同じフルパス名のプロセスを取得
+                            return checkProcess;
+                        }
+                    }
+                    catch (System.ComponentModel.Win32Exception)
+                    {
                     }
                 }
             }
