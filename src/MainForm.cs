@@ -43,11 +43,11 @@ namespace CRM
             {
                 System.IO.Directory.CreateDirectory(appDataString + "\\SampleWorks\\CRM");
             }
-            // On first run a template CRM.mdb is copied in from the current working directory. An
+            // On first run a template CRM.mdb is copied in from the program's folder. An
             // existing database is never overwritten.
             if (!System.IO.File.Exists(appDataString + "\\SampleWorks\\CRM\\CRM.mdb"))
             {
-                System.IO.File.Copy(System.IO.Directory.GetCurrentDirectory() + "\\CRM.mdb", appDataString + "\\SampleWorks\\CRM\\CRM.mdb");
+                System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CRM.mdb"), appDataString + "\\SampleWorks\\CRM\\CRM.mdb");
             }
             
             // The editor control gets its MainForm link before any data is loaded into it.
