@@ -24,7 +24,7 @@ namespace CRM
         private void FaxEditForm_Load(object sender, EventArgs e)
         {
             // 様式はプログラムのフォルダの Template\Fax1.txt, Fax2.txt (Shift_JIS)
-            crmTemplate1.SetTemplateFile(Directory.GetCurrentDirectory() + "\\Template\\Fax" + (nSelect + 1) + ".txt");
+            crmTemplate1.SetTemplateFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template\\Fax" + (nSelect + 1) + ".txt"));
             textBox_Date.Text = DateTime.Today.ToString("yyyy年M月d日");
             SetParameter();
         }

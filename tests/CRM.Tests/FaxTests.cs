@@ -26,7 +26,10 @@ namespace CRM.Tests
             me.Company = "サンプル工業株式会社";
             me.Tel = "03-3333-4444";
 
-            // Both shipped templates (Template\Fax1.txt, Fax2.txt beside CRM.exe, Shift_JIS).
+            // Both shipped templates (Template\Fax1.txt, Fax2.txt beside CRM.exe, Shift_JIS), found
+            // from another working directory too (a shortcut's).
+            string workingDirectory = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = System.IO.Path.GetTempPath();
             for (int n = 0; n < 2; n++)
             {
                 FaxEditForm form = new FaxEditForm();
@@ -66,8 +69,10 @@ namespace CRM.Tests
                 }
                 Assert.Equal("見積書を送付します。\r\nご確認ください。",
                     ((string)Call(t, "GetParamLine", "Bikou")).Substring(9));
+                Assert.NotEmpty(Field<List<string>>(t, "TemplateList"));
                 form.Close();
             }
+            Environment.CurrentDirectory = workingDirectory;
 
             // A remarks line aligned R ends its text at the right of its box (0-100 mm, 0-394 px).
             CrmTemplate right = new CrmTemplate();
