@@ -685,19 +685,19 @@ namespace CRM {
 		}
 
 		private void button_address_Click(object sender, EventArgs e) {
-			Target = 0;
+			Target = MenuNum.Address;
 			this.DialogResult = DialogResult.OK;
 			this.Close();
 		}
 
 		private void button_list_Click(object sender, EventArgs e) {
-			Target = 1;
+			Target = MenuNum.List;
 			this.DialogResult = DialogResult.OK;
 			this.Close();
 		}
 
 		private void button_fax_Click(object sender, EventArgs e) {
-			Target = 2;
+			Target = MenuNum.Fax;
 			this.DialogResult = DialogResult.OK;
 			this.Close();
 		}
