@@ -1552,8 +1552,7 @@ namespace CRM
         public SenderPrintInfo()
         {
             // データファイル名
-            string s = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-            FileName = s + @"\SampleWorks\CRM\Sender.ini";
+            FileName = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\SampleWorks\CRM\Sender.ini";
         }
         /// <summary>
         /// Reads seven lines in exactly the order Save writes them: the six flags, then the

@@ -19,8 +19,7 @@ namespace CRM.CRMDataSetTableAdapters {
             StringBuilder cols = new StringBuilder(), values = new StringBuilder(), set = new StringBuilder();
             StringBuilder where = new StringBuilder("(([ID] = ?)");
             OleDbCommand insert = new OleDbCommand(), update = new OleDbCommand(), delete = new OleDbCommand();
-            OleDbParameter idParam = Original(table.Columns[0].ColumnName, false);
-            update.Parameters.Add(idParam);
+            update.Parameters.Add(Original(table.Columns[0].ColumnName, false));
             delete.Parameters.Add(Original("ID", false));
             for (int i = 1; i < table.Columns.Count; i++) {
                 string col = table.Columns[i].ColumnName;
