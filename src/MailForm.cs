@@ -748,7 +748,7 @@ namespace CRM
             // Characters in this set count as one column and every other character as two. A break
             // may fall where a non-space follows a space in the set, or where the text switches
             // between one-column and two-column characters.
-            const string KANJI = "｡｢｣､･ｦｧｨｩｪｫｬｭｮｯｰｱｲｳｴｵｶｷｸｹｺｻｼｽｾｿﾀﾁﾂﾃﾄﾅﾆﾇﾈﾉﾊﾋﾌﾍﾎﾏﾐﾑﾒﾓﾔﾕﾖﾗﾘﾙﾚﾛﾜﾝﾞﾟ!#$%&\'()*+,-./0123456789:;<=>?@ABCDEFGHIJKLMNOPQRSTUVWXYZ[\\]^_`abcdefghijklmnopqrstuvwxyz{|}~ ";
+            const string HANKAKU = "｡｢｣､･ｦｧｨｩｪｫｬｭｮｯｰｱｲｳｴｵｶｷｸｹｺｻｼｽｾｿﾀﾁﾂﾃﾄﾅﾆﾇﾈﾉﾊﾋﾌﾍﾎﾏﾐﾑﾒﾓﾔﾕﾖﾗﾘﾙﾚﾛﾜﾝﾞﾟ!#$%&\'()*+,-./0123456789:;<=>?@ABCDEFGHIJKLMNOPQRSTUVWXYZ[\\]^_`abcdefghijklmnopqrstuvwxyz{|}~ ";
             bool result = false;
             // 改行の挿入位置を求める。
             string befstr = "";
@@ -757,31 +757,31 @@ namespace CRM
             for (int i = 0; i < sourceText.Length; i++)
             {
                 string str = sourceText.Substring(i, 1);
-                bool kanji = KANJI.IndexOf( str) != -1;
-                bool befkanji = true;
+                bool hankaku = HANKAKU.IndexOf( str) != -1;
+                bool befhankaku = true;
                 if (!string.IsNullOrEmpty(befstr))
                 {
-                    befkanji = KANJI.IndexOf(befstr) != -1;
-                    if (str != " " && befstr == " " && kanji != false)
+                    befhankaku = HANKAKU.IndexOf(befstr) != -1;
+                    if (str != " " && befstr == " " && hankaku != false)
                     {
                         rgist = i;
                     }
-                    else if (str != " " && befstr != " " && kanji != befkanji)
+                    else if (str != " " && befstr != " " && hankaku != befhankaku)
                     {
                         rgist = i;
                     }
                 }
                 // Display width so far. For example, 30 two-column characters plus 13 one-column
                 // ones give 73, which reaches WrapColumnPosition.
-                len += ( kanji ? 1 : 2 );
+                len += ( hankaku ? 1 : 2 );
                 befstr = str;
 
                 if (len >= this.WrapColumnPosition)
                 {
                     // At the limit, a break goes right before the current character when it and
-                    // the previous one are both two-column. befkanji still holds the previous
+                    // the previous one are both two-column. befhankaku still holds the previous
                     // character's class here.
-                    if (! string.IsNullOrEmpty(befstr) && !kanji && !befkanji)
+                    if (! string.IsNullOrEmpty(befstr) && !hankaku && !befhankaku)
                     {
                         rgist = i;
                     }
