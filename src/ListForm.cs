@@ -415,11 +415,11 @@ namespace CRM
 
         private int GetTotalLine()
         {
-            int go = 0;
+            int count = 0;
 
             if (IsPrintCompany)
             {
-                go = CompanyData.Count;
+                count = CompanyData.Count;
             }
             else
             {
@@ -433,13 +433,13 @@ namespace CRM
                         String value = (string)row;
                         if (!String.IsNullOrEmpty(value))
                         {
-                            go++;
+                            count++;
                         }
                     }
                 }
             }
 
-            return go;
+            return count;
         }
 
         private int GetTypeInfo(ref int typeIndex)
