@@ -364,10 +364,10 @@ namespace CRM
                         String value = "";
                         for (index = LineIndex; index < crmDataSet1.CRM.Rows.Count; index++)
                         {
-                            Object row = crmDataSet1.CRM.Rows[LineIndex]["CustomerName"];
-                            if (!(row is System.DBNull))
+                            Object cell = crmDataSet1.CRM.Rows[LineIndex]["CustomerName"];
+                            if (!(cell is System.DBNull))
                             {
-                                value = (string)row;
+                                value = (string)cell;
                                 if (!String.IsNullOrEmpty(value))
                                     break;
                             }
@@ -427,10 +427,10 @@ namespace CRM
                 // rule in printDocument1_PrintPage, or pages run out early or print too few lines.
                 for (int i = 0; i < crmDataSet1.CRM.Rows.Count; i++)
                 {
-                    Object row = crmDataSet1.CRM.Rows[i]["CustomerName"];
-                    if (!(row is System.DBNull))
+                    Object cell = crmDataSet1.CRM.Rows[i]["CustomerName"];
+                    if (!(cell is System.DBNull))
                     {
-                        String value = (string)row;
+                        String value = (string)cell;
                         if (!String.IsNullOrEmpty(value))
                         {
                             count++;
