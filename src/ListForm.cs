@@ -562,10 +562,10 @@ namespace CRM
                 // Each column gets its share of the space by its relative width, capped at that
                 // many average letters. For example, 32 of 112 with 600 left gives 171.4; the cap
                 // of 32 x 7 = 224 leaves 171.4.
-                float pw1 = ((float)Columns[typeRow, i + 1] / allWidth);
-                float pw2 = printableWidth * pw1;
-                float pw3 = Columns[typeRow, i + 1] * oneLetterWidth;
-                widths[i + 1] = (pw2 <= pw3) ? pw2 : pw3;
+                float ratio = ((float)Columns[typeRow, i + 1] / allWidth);
+                float share = printableWidth * ratio;
+                float cap = Columns[typeRow, i + 1] * oneLetterWidth;
+                widths[i + 1] = (share <= cap) ? share : cap;
             }
 
             return lineSpace;
