@@ -722,8 +722,8 @@ namespace CRM
             int wHeight = rcscrn.Height-19;
 
             // 拡縮比率の決定
-            float wRatio = (float)wWidth  / (float)PaperWidth;
-            float hRatio = (float)wHeight / (float)PaperHeight;
+            float wRatio = (float)wWidth  / PaperWidth;
+            float hRatio = (float)wHeight / PaperHeight;
 
             // 矩形描画
             g.ResetTransform();
