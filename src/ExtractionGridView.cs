@@ -282,9 +282,9 @@ namespace CRM
 				//詳細履歴
 				else if(Kind == 4)
 				{
-					bool now;
-					now = CDC.SearchHistory((int)_crmDataSet.CRM.Rows[i]["ID"], SelectItem,SearchStr,Val);
-					if(now)
+					bool matched;
+					matched = CDC.SearchHistory((int)_crmDataSet.CRM.Rows[i]["ID"], SelectItem,SearchStr,Val);
+					if(matched)
 						add =_crmDataSet.CRM.Rows[i].ItemArray;
 				}
 
@@ -368,9 +368,9 @@ namespace CRM
 					//詳細履歴
 					else if(Kind2 == 4)
 					{
-						bool now;
-						now = CDC.SearchHistory((int)_crmDataSet.CRM.Rows[i]["ID"], SelectItem2,SearchStr2,Val2);
-						if(now)
+						bool matched;
+						matched = CDC.SearchHistory((int)_crmDataSet.CRM.Rows[i]["ID"], SelectItem2,SearchStr2,Val2);
+						if(matched)
 							add2 =_crmDataSet.CRM.Rows[i].ItemArray;
 					}
 
