@@ -398,8 +398,8 @@ namespace CRM
             FileStream stream = new FileStream(path, FileMode.Create, FileAccess.Write);
             if (obj != null)
             {
-                XmlSerializer b = new XmlSerializer(obj.GetType());
-                b.Serialize(stream, obj);
+                XmlSerializer serializer = new XmlSerializer(obj.GetType());
+                serializer.Serialize(stream, obj);
             }
             stream.Close();
         }
@@ -420,8 +420,8 @@ namespace CRM
                     settings.XmlResolver = null;
                     using (XmlReader reader = XmlReader.Create(stream, settings))
                     {
-                        XmlSerializer b = new XmlSerializer(typeof(int[]));
-                        obj = b.Deserialize(reader);
+                        XmlSerializer serializer = new XmlSerializer(typeof(int[]));
+                        obj = serializer.Deserialize(reader);
                     }
                 }
             }
@@ -434,16 +434,16 @@ namespace CRM
         {
             // MapDB must already exist, so CSVDataSet has to have run with rows. The loaded array
             // replaces SelectNumList, and its own length bounds the loop.
-            int[] obj = (int[])LoadItems(ts.NUMLIST);
+            int[] savedNumList = (int[])LoadItems(ts.NUMLIST);
 
-            if (obj == null)
+            if (savedNumList == null)
             {
                 return;
             }
 
             // Fields assigned by hand before are released first, as 全解除 does.
             btnAllDettach_Click(sender, e);
-            SelectNumList = obj;
+            SelectNumList = savedNumList;
 
             for(int  dbIndex=0; dbIndex < SelectNumList.Length; dbIndex++)
             {
