@@ -43,11 +43,11 @@ namespace CRM.Tests
             using (var env = new EnvForm())
             {
                 Call(env, "EnvForm_Load", env, EventArgs.Empty);
-                Assert.Equal("p=ss", ((TextBox)Field<object>(env, "textBox_PassWord")).Text);
-                Assert.Equal(995m, ((NumericUpDown)Field<object>(env, "numericUpDown_POPPort")).Value);
-                Assert.False(((CheckBox)Field<object>(env, "checkBox_SSL")).Checked);
-                Assert.True(((CheckBox)Field<object>(env, "checkBox_POP")).Checked);
-                Assert.Equal(1, ((ComboBox)Field<object>(env, "comboBox_QR")).SelectedIndex);
+                Assert.Equal("p=ss", Field<TextBox>(env, "textBox_PassWord").Text);
+                Assert.Equal(995m, Field<NumericUpDown>(env, "numericUpDown_POPPort").Value);
+                Assert.False(Field<CheckBox>(env, "checkBox_SSL").Checked);
+                Assert.True(Field<CheckBox>(env, "checkBox_POP").Checked);
+                Assert.Equal(1, Field<ComboBox>(env, "comboBox_QR").SelectedIndex);
             }
             Assert.Contains("QR Career=sbau", File.ReadAllLines(new TextSerialize().SETTING));
 
@@ -141,8 +141,8 @@ namespace CRM.Tests
             {
                 mail.crmDataSet1 = ds;
                 Call(mail, "MailForm_Load", mail, EventArgs.Empty);
-                ((TextBox)Field<object>(mail, "textBox_subject")).Text = "ご案内";
-                ((TextBox)Field<object>(mail, "textBox_body")).Text = "%名前%\r\n%会社名%";
+                Field<TextBox>(mail, "textBox_subject").Text = "ご案内";
+                Field<TextBox>(mail, "textBox_body").Text = "%名前%\r\n%会社名%";
                 Exception error = null;
                 string shown = "";
                 // MailForm.Send runs on a worker thread in the program too.
@@ -182,19 +182,19 @@ namespace CRM.Tests
             string draft = Path.Combine(Path.GetTempPath(), "crm-draft.mfb");
             using (var mail = new MailForm())
             {
-                ((TextBox)Field<object>(mail, "textBox_subject")).Text = "ご案内";
+                Field<TextBox>(mail, "textBox_subject").Text = "ご案内";
                 using (AnswerFile(draft)) Call(mail, "button_save_Click", mail, EventArgs.Empty);
                 Assert.StartsWith("ご案内", File.ReadAllText(draft));
                 var close = new FormClosingEventArgs(CloseReason.UserClosing, false);
                 using (Answer(DialogResult.Cancel)) Call(mail, "MailForm_FormClosing", mail, close);
                 Assert.False(close.Cancel);                                    // saved: nothing asked
-                ((TextBox)Field<object>(mail, "textBox_body")).Text = "本文";
+                Field<TextBox>(mail, "textBox_body").Text = "本文";
                 using (Answer(DialogResult.Cancel)) Call(mail, "MailForm_FormClosing", mail, close);
                 Assert.True(close.Cancel);                                     // edited again: asked
                 using (AnswerFile(draft + "2")) Call(mail, "button_save_Click", mail, EventArgs.Empty);
-                ((TextBox)Field<object>(mail, "textBox_body")).Text = "";
+                Field<TextBox>(mail, "textBox_body").Text = "";
                 using (AnswerFile(draft + "2")) Call(mail, "button_open_Click", mail, EventArgs.Empty);
-                Assert.Equal("本文", ((TextBox)Field<object>(mail, "textBox_body")).Text);   // as saved, no line added
+                Assert.Equal("本文", Field<TextBox>(mail, "textBox_body").Text);   // as saved, no line added
             }
         }
 
