@@ -12,8 +12,8 @@ namespace CRM.Tests
             cd.Name = name;
             cd.UpdateDate = updateDate;
             object[] row = cd.GetObject();
-            row[0] = id;
-            row[2] = false;
+            row[(int)CustomerData.EColms.ID] = id;
+            row[(int)CustomerData.EColms.Print] = false;
             ds.CRM.Rows.Add(row);
         }
 
