@@ -323,7 +323,7 @@ namespace CRM.Tests
             table.Rows[0]["Kana"] = "ｱｵｷ";
             table.Rows[1]["CustomerName"] = "上";
             table.Rows[1]["Kana"] = DBNull.Value;
-            foreach (string text2 in new[] { "青木", "ｷ" })
+            foreach (string text in new[] { "青木", "ｷ" })
             {
                 using (OnDialog(f =>
                 {
@@ -331,8 +331,8 @@ namespace CRM.Tests
                     Field<TextBox>(f, "txt_string").Text = "青山";
                     Field<ComboBox>(f, "cmb_patern").SelectedIndex = 5;
                     Field<RadioButton>(f, "rdo_or").Checked = true;
-                    Field<ComboBox>(f, "cmb_Item2").SelectedIndex = text2 == "ｷ" ? 2 : 1;
-                    Field<TextBox>(f, "txt_string2").Text = text2;
+                    Field<ComboBox>(f, "cmb_Item2").SelectedIndex = text == "ｷ" ? 2 : 1;
+                    Field<TextBox>(f, "txt_string2").Text = text;
                     Field<ComboBox>(f, "cmb_patern2").SelectedIndex = 5;
                     Field<Button>(f, "btn_Search").PerformClick();
                 }))
