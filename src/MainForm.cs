@@ -37,7 +37,7 @@ namespace CRM
             InitializeComponent();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void MainForm_Load(object sender, EventArgs e)
         {
             if (!System.IO.Directory.Exists(appDataString+"\\SampleWorks\\CRM"))
             {

@@ -15,7 +15,7 @@ namespace CRM.Tests
         [Fact]
         public void CompanyDataSentOverIpcBecomesANewCustomer()
         {
-            MainForm form = MainFormTests.Open();                   // Form1_Load starts Server()
+            MainForm form = MainFormTests.Open();                   // MainForm_Load starts Server()
             IpcClientChannel client = new IpcClientChannel("client", new BinaryClientFormatterSinkProvider());
             ChannelServices.RegisterChannel(client, false);
             try

@@ -19,7 +19,7 @@ namespace CRM.Tests
         internal static MainForm Open(bool freshProfile = true)
         {
             if (freshProfile && Directory.Exists(DataFolder)) Directory.Delete(DataFolder, true);
-            if (last != null) IpcTests.ReleaseServer(last);        // Form1_Load starts Server() anew
+            if (last != null) IpcTests.ReleaseServer(last);        // MainForm_Load starts Server() anew
             MainForm form = last = new MainForm();
             form.Show();
             Application.DoEvents();
