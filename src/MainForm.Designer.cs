@@ -433,8 +433,8 @@ namespace CRM
             this.extractionGridView1.Size = new System.Drawing.Size(280, 614);
             this.extractionGridView1.TabIndex = 16;
             this.extractionGridView1.Visible = false;
-            this.extractionGridView1.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.searchGridView1_RowEnter);
-            this.extractionGridView1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.searchGridView1_CellClick);
+            this.extractionGridView1.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.extractionGridView1_RowEnter);
+            this.extractionGridView1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.extractionGridView1_CellClick);
             this.extractionGridView1.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.extractionGridView1_CellContentClick);
             // 
             // lbl_Extraction

@@ -1486,7 +1486,7 @@ namespace CRM
             DataGridSelectChanged();
         }
 
-        private void searchGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
+        private void extractionGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             int colIndex = e.ColumnIndex;
             int rowIndex = e.RowIndex;
@@ -1501,7 +1501,7 @@ namespace CRM
             DataGridSelectChanged();
         }
 
-        private void searchGridView1_RowEnter(object sender, DataGridViewCellEventArgs e)
+        private void extractionGridView1_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
         }
 
