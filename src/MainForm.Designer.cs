@@ -32,7 +32,7 @@ namespace CRM
             this.btn_Save = new System.Windows.Forms.Button();
             this.btn_MyCompany = new System.Windows.Forms.Button();
             this.splitContainer2 = new System.Windows.Forms.SplitContainer();
-            this.button2 = new System.Windows.Forms.Button();
+            this.btn_EndExtraction = new System.Windows.Forms.Button();
             this.btn_Search = new System.Windows.Forms.Button();
             this.btn_Extraction = new System.Windows.Forms.Button();
             this.lbl_Select = new System.Windows.Forms.Label();
@@ -291,7 +291,7 @@ namespace CRM
             // 
             // splitContainer2.Panel1
             // 
-            this.splitContainer2.Panel1.Controls.Add(this.button2);
+            this.splitContainer2.Panel1.Controls.Add(this.btn_EndExtraction);
             this.splitContainer2.Panel1.Controls.Add(this.btn_Search);
             this.splitContainer2.Panel1.Controls.Add(this.btn_Extraction);
             this.splitContainer2.Panel1.Controls.Add(this.lbl_Select);
@@ -311,16 +311,16 @@ namespace CRM
             this.splitContainer2.SplitterDistance = 697;
             this.splitContainer2.TabIndex = 0;
             // 
-            // button2
+            // btn_EndExtraction
             // 
-            this.button2.Enabled = false;
-            this.button2.Location = new System.Drawing.Point(603, 65);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(78, 23);
-            this.button2.TabIndex = 9;
-            this.button2.Text = "抽出の解除";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btn_EndExtraction.Enabled = false;
+            this.btn_EndExtraction.Location = new System.Drawing.Point(603, 65);
+            this.btn_EndExtraction.Name = "btn_EndExtraction";
+            this.btn_EndExtraction.Size = new System.Drawing.Size(78, 23);
+            this.btn_EndExtraction.TabIndex = 9;
+            this.btn_EndExtraction.Text = "抽出の解除";
+            this.btn_EndExtraction.UseVisualStyleBackColor = true;
+            this.btn_EndExtraction.Click += new System.EventHandler(this.btn_EndExtraction_Click);
             // 
             // btn_Search
             // 
@@ -991,7 +991,7 @@ namespace CRM
         private CRM.CRMDataSetTableAdapters.CRMTableAdapter crmTableAdapter1;
         private System.Windows.Forms.Button btn_Extraction;
         private System.Windows.Forms.Button btn_Search;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btn_EndExtraction;
         public ExtractionGridView extractionGridView1;
         private System.Windows.Forms.Label lbl_Extraction;
         public CRMDataSet CRMDataSet;

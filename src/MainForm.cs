@@ -1778,9 +1778,9 @@ namespace CRM
             lbl_Extraction.Visible = true;
             extractionGridView1.Visible = true;
             CustomerDataGridView.Visible = false;
-            button2.Enabled = true;
+            btn_EndExtraction.Enabled = true;
             // Add, reset, copy, export and backup stay off while an extraction is shown. Cancel
-            // below and button2_Click turn them on again.
+            // below and btn_EndExtraction_Click turn them on again.
             btn_AddData.Enabled = false;
             btn_Reset.Enabled = false;
             btn_Copy.Enabled = false;
@@ -1793,8 +1793,8 @@ namespace CRM
             btn_Backup.Enabled = false;
             if (searchform.ShowDialog() == DialogResult.OK)
             {
-                // After a confirmed extraction, search and extraction stay off until button2 ends
-                // it.
+                // After a confirmed extraction, search and extraction stay off until
+                // btn_EndExtraction ends it.
                 btn_Search.Enabled = false;
                 btn_Extraction.Enabled = false;
                 DataGridSelectChanged();
@@ -1807,7 +1807,7 @@ namespace CRM
                 CustomerDataGridView.Visible = true;
                 btn_AddData.Enabled = true;
                 btn_Copy.Enabled = true;
-                button2.Enabled = false;
+                btn_EndExtraction.Enabled = false;
                 btn_Reset.Enabled = true;
                 btn_Export.Enabled = true;
                 btn_Backup.Enabled = true;
@@ -1841,14 +1841,14 @@ namespace CRM
         /// <summary>
         /// Ends an extraction: shows the full list again and turns the buttons back on.
         /// </summary>
-        private void button2_Click(object sender, EventArgs e)
+        private void btn_EndExtraction_Click(object sender, EventArgs e)
         {
             btn_Search.Enabled = true;
             btn_Extraction.Enabled = true;
             lbl_Extraction.Visible = false;
             extractionGridView1.Visible = false;
             CustomerDataGridView.Visible = true;
-            button2.Enabled = false;
+            btn_EndExtraction.Enabled = false;
             btn_AddData.Enabled = true;
             btn_Copy.Enabled = true;
             btn_Reset.Enabled = true;

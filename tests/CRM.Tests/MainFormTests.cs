@@ -294,7 +294,7 @@ namespace CRM.Tests
             Assert.Equal(extraction.Rows[1].Cells["CustomerName"].Value, name.Text);
             Call(form, "extractionGridView1_CellContentClick", extraction, new DataGridViewCellEventArgs(print, 1));
             Assert.Equal(new[] { false, false, true }, Array.ConvertAll(Stored().Select(), r => (bool)r["Print"]));
-            Click(form, "button2_Click");
+            Click(form, "btn_EndExtraction_Click");
             Assert.True(Field<DataGridView>(form, "CustomerDataGridView").Visible);
 
             // A customer with no date (as imported from a CSV without one) matches no date condition;
