@@ -410,15 +410,15 @@ namespace CRM
 
         #region ロード・セーブ関係
         /// <summary>
-        /// Reads a record from the grid row at index num, by column name. A DBNull cell leaves the
+        /// Reads a record from the grid row at rowIndex, by column name. A DBNull cell leaves the
         /// CustomerData default. If a cast throws, the remaining fields are skipped and a partly
         /// filled object is returned. Returns null when the row has no cells.
         /// </summary>
-        private CustomerData Getdata(int num)
+        private CustomerData Getdata(int rowIndex)
         {
             CustomerData cData = new CustomerData();
 
-            DataGridViewRow dRow = CustomerDataGridView.Rows[num];
+            DataGridViewRow dRow = CustomerDataGridView.Rows[rowIndex];
 
             if (dRow.Cells.Count <= 0)
             {
@@ -658,12 +658,12 @@ namespace CRM
         }
 
         /// <summary>
-        /// Writes every field of data into the grid row at num. It stops at the first cell that
+        /// Writes every field of data into the grid row at rowIndex. It stops at the first cell that
         /// throws and returns the same object it was given.
         /// </summary>
-        private CustomerData Setdata(int num, CustomerData data)
+        private CustomerData Setdata(int rowIndex, CustomerData data)
         {
-            DataGridViewRow dRow = CustomerDataGridView.Rows[num];
+            DataGridViewRow dRow = CustomerDataGridView.Rows[rowIndex];
             try
             {
                 dRow.Cells["ID"].Value = data.Id;
@@ -1506,7 +1506,7 @@ namespace CRM
         }
 
 
-        private CustomerData GetdatafromId(int num)
+        private CustomerData GetdatafromId(int id)
         {
             CustomerData cData = new CustomerData();
 
@@ -1514,7 +1514,7 @@ namespace CRM
             {
                 // The record is found by ID, not by position, because the extraction grid holds a
                 // subset of rows in its own order.
-                if ((int)dRow.Cells["ID"].Value == num)
+                if ((int)dRow.Cells["ID"].Value == id)
                 {
                     // Selecting the matching row in the main grid is a side effect here.
                     // SaveCustomerData and other actions read CustomerDataGridView.SelectedRows,
