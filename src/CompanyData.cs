@@ -110,8 +110,7 @@ namespace CRM {
 		/// </summary>
 		public string GetData(int row, string item) {
 			string[] s = _companyData[row];
-			string item2 = s[(int)Enum.Parse(typeof(CompanyItem), item)];
-			return item2;
+			return s[(int)Enum.Parse(typeof(CompanyItem), item)];
 		}
 		#endregion
 
