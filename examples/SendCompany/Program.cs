@@ -19,8 +19,8 @@ namespace SendCompany
                 Console.WriteLine("使い方: SendCompany.exe 会社コード 会社名 [郵便番号 住所１ 住所２ 電話 FAX]");
                 return 1;
             }
-            string[] a = new string[7];
-            for (int i = 0; i < a.Length; i++) a[i] = i < args.Length ? args[i] : "";
+            string[] fields = new string[7];
+            for (int i = 0; i < fields.Length; i++) fields[i] = i < args.Length ? args[i] : "";
 
             IpcClientChannel channel = new IpcClientChannel();
             try { ChannelServices.RegisterChannel(channel, true); }
@@ -29,13 +29,13 @@ namespace SendCompany
 
             ServiceClass msg = (ServiceClass)Activator.GetObject(typeof(ServiceClass), "ipc://processtrancetest/message");
             ServiceClass.ServiceClassoEventArg e = new ServiceClass.ServiceClassoEventArg();
-            e.CompanyCode = a[0];
-            e.CompanyNeme = a[1];
-            e.CompanyPost = a[2];
-            e.CompanyAddress1 = a[3];
-            e.CompanyAddress2 = a[4];
-            e.CompanyTEL = a[5];
-            e.CompanyFAX = a[6];
+            e.CompanyCode = fields[0];
+            e.CompanyNeme = fields[1];
+            e.CompanyPost = fields[2];
+            e.CompanyAddress1 = fields[3];
+            e.CompanyAddress2 = fields[4];
+            e.CompanyTEL = fields[5];
+            e.CompanyFAX = fields[6];
             msg.Trance(e);
             Console.WriteLine("送信しました: " + e.CompanyNeme);
             return 0;
