@@ -477,7 +477,7 @@ namespace CRM
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "抽出";
             this.Load += new System.EventHandler(this.ExtractionForm_Load);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.SearchForm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ExtractionForm_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.crmDataSet1)).EndInit();
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();

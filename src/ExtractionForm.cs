@@ -230,7 +230,7 @@ namespace CRM
 
         }
 
-        private void searchGridView1_DoubleClick(object sender, EventArgs e)
+        private void extractionGridView1_DoubleClick(object sender, EventArgs e)
         {
             // This acts only on a single selected row. The ID cell must hold an int, or the cast
             // throws.
@@ -241,7 +241,7 @@ namespace CRM
         }
 
         //画面終了
-        private void SearchForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void ExtractionForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             // This runs for Execute, Cancel and the window's close box alike.
             main.EndSearch();
