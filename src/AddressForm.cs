@@ -415,13 +415,13 @@ namespace CRM
 			SenderInfo.Load();          // 差出人表示、表示項目、印刷方法など
 
 			// レイアウトデータベースを読み込んで表示するレイアウトを選択する
-			LayoutInfo Test = new LayoutInfo();
-			Test.Load();
-			if (Test.GroupList.Count > 0)
+			LayoutInfo LInfo = new LayoutInfo();
+			LInfo.Load();
+			if (LInfo.GroupList.Count > 0)
 			{
 				// On first display, the postcard group and its vertical official-postcard block
 				// are used.
-				ConvertInfo2Obj(Test, "はがき", "官製はがき 縦書き");
+				ConvertInfo2Obj(LInfo, "はがき", "官製はがき 縦書き");
 				// CurrentRow must index a row of crmDataSet1.CRM before the form loads.
 				SetPrintData(crmDataSet1.CRM.Rows[CurrentRow]);
 			}
