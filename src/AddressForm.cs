@@ -529,11 +529,11 @@ namespace CRM
 					AtenaData = new LayoutData();
 
 					string[] Prams;
-					BackBmpObj oo0;
-					ZipObj oo1;
-					AddrObj oo2;
-					NameObj oo3;
-					InfoObj oo4;
+					BackBmpObj backBmpObj;
+					ZipObj zipObj;
+					AddrObj addrObj;
+					NameObj nameObj;
+					InfoObj infoObj;
 					foreach (string s in TData.DataList)
 					{
 						// Fields are split on commas, so no field value can contain one. Record
@@ -546,28 +546,28 @@ namespace CRM
 						}
 						else if (Prams[0] == "BackBmp")
 						{
-							oo0 = new BackBmpObj(Prams);
-							AtenaData.BackDataList.Add(oo0);
+							backBmpObj = new BackBmpObj(Prams);
+							AtenaData.BackDataList.Add(backBmpObj);
 						}
 						else if (Prams[0] == "Zip")
 						{
-							oo1 = new ZipObj(Prams);
-							AtenaData.AtenaDataList.Add(oo1);
+							zipObj = new ZipObj(Prams);
+							AtenaData.AtenaDataList.Add(zipObj);
 						}
 						else if (Prams[0] == "Addr")
 						{
-							oo2 = new AddrObj(Prams);
-							AtenaData.AtenaDataList.Add(oo2);
+							addrObj = new AddrObj(Prams);
+							AtenaData.AtenaDataList.Add(addrObj);
 						}
 						else if (Prams[0] == "Name")
 						{
-							oo3 = new NameObj(Prams);
-							AtenaData.AtenaDataList.Add(oo3);
+							nameObj = new NameObj(Prams);
+							AtenaData.AtenaDataList.Add(nameObj);
 						}
 						else if (Prams[0] == "Info")
 						{
-							oo4 = new InfoObj(Prams);
-							AtenaData.AtenaDataList.Add(oo4);
+							infoObj = new InfoObj(Prams);
+							AtenaData.AtenaDataList.Add(infoObj);
 						}
 					}
 				}
@@ -819,9 +819,9 @@ namespace CRM
 				if (BD.DataList.Count > 0)
 				{
 					string[] Prams;
-					ZipObj oo1;
-					AddrObj oo2;
-					NameObj oo3;
+					ZipObj zipObj;
+					AddrObj addrObj;
+					NameObj nameObj;
 					
 					foreach (string s in BD.DataList)
 					{
@@ -829,28 +829,28 @@ namespace CRM
 
 						if (Prams[0] == "Zip")
 						{
-							oo1 = new ZipObj(Prams);
+							zipObj = new ZipObj(Prams);
 							// Only recipient objects are restored from the default block; sender
 							// fields keep their current settings.
-							if (oo1.bSenderData == false)
+							if (zipObj.bSenderData == false)
 							{
-								AtenaData.ReplaceObj(oo1);
+								AtenaData.ReplaceObj(zipObj);
 							}
 						}
 						else if (Prams[0] == "Addr")
 						{
-							oo2 = new AddrObj(Prams);
-							if (oo2.bSenderData == false)
+							addrObj = new AddrObj(Prams);
+							if (addrObj.bSenderData == false)
 							{
-								AtenaData.ReplaceObj(oo2);
+								AtenaData.ReplaceObj(addrObj);
 							}
 						}
 						else if (Prams[0] == "Name")
 						{
-							oo3 = new NameObj(Prams);
-							if (oo3.bSenderData == false)
+							nameObj = new NameObj(Prams);
+							if (nameObj.bSenderData == false)
 							{
-								AtenaData.ReplaceObj(oo3);
+								AtenaData.ReplaceObj(nameObj);
 							}
 						}
 					}
@@ -942,10 +942,10 @@ namespace CRM
 				if (BD.DataList.Count > 0)
 				{
 					string[] Prams;
-					ZipObj oo1;
-					AddrObj oo2;
-					NameObj oo3;
-					InfoObj oo4;
+					ZipObj zipObj;
+					AddrObj addrObj;
+					NameObj nameObj;
+					InfoObj infoObj;
 
 					foreach (string s in BD.DataList)
 					{
@@ -953,36 +953,36 @@ namespace CRM
 
 						if (Prams[0] == "Zip")
 						{
-							oo1 = new ZipObj(Prams);
+							zipObj = new ZipObj(Prams);
 							// Only sender objects are restored here; recipient fields keep their
 							// current settings.
-							if (oo1.bSenderData == true)
+							if (zipObj.bSenderData == true)
 							{
-								AtenaData.ReplaceObj(oo1);
+								AtenaData.ReplaceObj(zipObj);
 							}
 						}
 						else if (Prams[0] == "Addr")
 						{
-							oo2 = new AddrObj(Prams);
-							if (oo2.bSenderData == true)
+							addrObj = new AddrObj(Prams);
+							if (addrObj.bSenderData == true)
 							{
-								AtenaData.ReplaceObj(oo2);
+								AtenaData.ReplaceObj(addrObj);
 							}
 						}
 						else if (Prams[0] == "Name")
 						{
-							oo3 = new NameObj(Prams);
-							if (oo3.bSenderData == true)
+							nameObj = new NameObj(Prams);
+							if (nameObj.bSenderData == true)
 							{
-								AtenaData.ReplaceObj(oo3);
+								AtenaData.ReplaceObj(nameObj);
 							}
 						}
 						else if (Prams[0] == "Info")
 						{
-							oo4 = new InfoObj(Prams);
-							if (oo4.bSenderData == true)
+							infoObj = new InfoObj(Prams);
+							if (infoObj.bSenderData == true)
 							{
-								AtenaData.ReplaceObj(oo4);
+								AtenaData.ReplaceObj(infoObj);
 							}
 						}
 					}
