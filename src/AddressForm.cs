@@ -1649,11 +1649,11 @@ namespace CRM
 					if (obj.DataName == "ZipObj" && myCompanyData.Post != null)		// 差出人
 					{
 						// 郵便番号
-						string oo2 = myCompanyData.Post;
+						string post = myCompanyData.Post;
 						char aa;
-						for (int ii = 0; ii < oo2.Length; ii++)
+						for (int ii = 0; ii < post.Length; ii++)
 						{
-							aa = oo2[ii];
+							aa = post[ii];
 							if (char.IsDigit(aa))
 							{
 								// Only digits are kept, so "123-4567" becomes "1234567".
@@ -1680,11 +1680,11 @@ namespace CRM
 						(obj as NameObj).PositionName = myCompanyData.Position;
 
 						// 差出人名前は全角スペースと半角スペースは削除する
-						string oo1 = myCompanyData.Name;
+						string name = myCompanyData.Name;
 						char bb;
-						for (int ii = 0; ii < oo1.Length; ii++)
+						for (int ii = 0; ii < name.Length; ii++)
 						{
-							bb = oo1[ii];
+							bb = name[ii];
 							// char.IsWhiteSpace also matches the full-width space, so both kinds
 							// are removed.
 							if (!char.IsWhiteSpace(bb))
@@ -1732,11 +1732,11 @@ namespace CRM
 						// 郵便番号
 						if (row[t_post] != DBNull.Value)
 						{
-							string oo2 = (string)row[t_post];
+							string post = (string)row[t_post];
 							char aa;
-							for (int ii = 0; ii < oo2.Length; ii++)
+							for (int ii = 0; ii < post.Length; ii++)
 							{
-								aa = oo2[ii];
+								aa = post[ii];
 								if (char.IsDigit(aa))
 								{
 									obj.DrawText += aa;
@@ -1785,11 +1785,11 @@ namespace CRM
 							if (row["CustomerName"] != DBNull.Value)
 							{
 								// 顧客名と敬称は顧客、差出人とも全角スペースと半角スペースは削除する
-								string oo1 = (string)row["CustomerName"];
+								string name = (string)row["CustomerName"];
 								char bb;
-								for (int ii = 0; ii < oo1.Length; ii++)
+								for (int ii = 0; ii < name.Length; ii++)
 								{
-									bb = oo1[ii];
+									bb = name[ii];
 									if (!char.IsWhiteSpace(bb))
 									{
 										obj.DrawText += bb;
