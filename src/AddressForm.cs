@@ -1179,7 +1179,7 @@ namespace CRM
 		private void pictureBox1_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 			float w, h, x, y;
-			int ww;
+			int handle;
 
 			float ratio = 1.0f;
 			float ratio1, ratio2;
@@ -1328,7 +1328,7 @@ namespace CRM
 				this.pictureBox1.Refresh();
 			}
 
-			ww = MoveHandle;
+			handle = MoveHandle;
 			// When idle, the cursor shows which handle of the selected object is under the
 			// pointer.
 			if ((MoveHandle == -1) && (SelectObj != null))
@@ -1355,15 +1355,15 @@ namespace CRM
 				RectangleF rect = SelectObj.GetFrameRect();
 				if (SelectObj.ToString() == "IDJet.TextObj")
 				{
-					ww = Utils.CheckHandle(new PointF(x, y), rect, 1);
+					handle = Utils.CheckHandle(new PointF(x, y), rect, 1);
 				}
 				else
 				{
-					ww = Utils.CheckHandle(new PointF(x, y), rect, 0);
+					handle = Utils.CheckHandle(new PointF(x, y), rect, 0);
 				}
 
 			}
-			this.Cursor = Utils.GetCursors(ww);
+			this.Cursor = Utils.GetCursors(handle);
 		}
 
 		private SizeF CheckSize(float Width, float Height)
