@@ -485,18 +485,14 @@ namespace CRM
 
 			BlockData.DataList.Add(str);
 
-			string str1;
 			foreach (BaseObj obj in AtenaData.BackDataList)
 			{
-				str1 = obj.ParamGet();
-				BlockData.DataList.Add(str1);
+				BlockData.DataList.Add(obj.ParamGet());
 			}
 
-			string str2;
 			foreach (BaseObj obj in AtenaData.AtenaDataList)
 			{
-				str2 = obj.ParamGet();
-				BlockData.DataList.Add(str2);
+				BlockData.DataList.Add(obj.ParamGet());
 			}
 
 			LayoutInfo SaveData = new LayoutInfo();
