@@ -1089,8 +1089,8 @@ namespace CRM
 			float ratio = 1.0f;
 			float ratio1, ratio2;
 
-			ratio1 = (float)w / AtenaData.LabelSize.Width;
-			ratio2 = (float)h / AtenaData.LabelSize.Height;
+			ratio1 = w / AtenaData.LabelSize.Width;
+			ratio2 = h / AtenaData.LabelSize.Height;
 			if (ratio1 <= ratio2)
 			{
 				ratio = ratio1;
@@ -1138,12 +1138,12 @@ namespace CRM
 						else if (SelectObj.DataName == "画像")
 						{
 							SizeF ss = ((ImageObj)SelectObj).Image.Size;
-							BaseRatio = (float)ss.Width / (float)ss.Height;
+							BaseRatio = ss.Width / ss.Height;
 						}
 					}
 					else if (SelectObj.ToString() == "IDJet.QRcodeObj")
 					{
-						BaseRatio = (float)1;
+						BaseRatio = 1;
 					}
 				}
 
@@ -1191,8 +1191,8 @@ namespace CRM
 						h = LabelRect.Height;
 						w = LabelRect.Width;
 
-						ratio1 = (float)w / (float)AtenaData.LabelSize.Width;
-						ratio2 = (float)h / (float)AtenaData.LabelSize.Height;
+						ratio1 = w / AtenaData.LabelSize.Width;
+						ratio2 = h / AtenaData.LabelSize.Height;
 						if (ratio1 <= ratio2)
 						{
 							ratio = ratio1;
@@ -1334,8 +1334,8 @@ namespace CRM
 
 				ratio = 1.0f;
 
-				ratio1 = (float)w / AtenaData.LabelSize.Width;
-				ratio2 = (float)h / AtenaData.LabelSize.Height;
+				ratio1 = w / AtenaData.LabelSize.Width;
+				ratio2 = h / AtenaData.LabelSize.Height;
 				if (ratio1 <= ratio2)
 				{
 					ratio = ratio1;
@@ -1420,14 +1420,14 @@ namespace CRM
 			r.Offset(-r.Left, -r.Top);
 
 			float Scale = 0;
-			float w = (float)AtenaData.LabelSize.Width;
-			float h = (float)AtenaData.LabelSize.Height;
+			float w = AtenaData.LabelSize.Width;
+			float h = AtenaData.LabelSize.Height;
 			// The scale is millimetres per pixel, and the larger axis wins so the whole label fits
 			// with 8 px of margin on each side. A 100 x 148 mm label in a 403 x 398 box gives
 			// about 0.258 and 0.387, so the scale is 0.387 and the label is drawn at about 258 x
 			// 382 px.
-			float cx = (float)(w / (r.Width - 16));
-			float cy = (float)(h / (r.Height - 16));
+			float cx = w / (r.Width - 16);
+			float cy = h / (r.Height - 16);
 			if (cx >= cy)
 				Scale = cx;
 			else
@@ -1452,7 +1452,7 @@ namespace CRM
 
 			// Scale is reused here as pixels per millimetre, the inverse of above, because frame
 			// rectangles are in label units.
-			Scale = (float)w / (float)AtenaData.LabelSize.Width;
+			Scale = w / AtenaData.LabelSize.Width;
 			AtenaData.DrawLabel(g, LabelRect, LabelRect, false);
 
 			RectangleF frame;
@@ -1521,7 +1521,7 @@ namespace CRM
 			r.Width = (int)(r.Width * 25.4f / 100f);
 			r.Height = (int)(r.Height * 25.4f / 100f);
 
-			RectangleF marginsRect = (RectangleF)e.MarginBounds;
+			RectangleF marginsRect = e.MarginBounds;
 			// Margins get the same conversion but stay as floats, so fractions of a millimetre are
 			// kept.
 			marginsRect.X = marginsRect.X * 25.4f / 100f;
