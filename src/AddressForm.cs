@@ -470,8 +470,8 @@ namespace CRM
 				str += ",";
 			}
 			// Millimetres go back to 0.1 mm units, so 100 mm is stored as 1000.
-			str += "," + ((SheetSize.Width) * 10).ToString();    // mm単位を0.1mm単位に変換する
-			str += "," + ((SheetSize.Height) * 10).ToString();
+			str += "," + (SheetSize.Width * 10).ToString();    // mm単位を0.1mm単位に変換する
+			str += "," + (SheetSize.Height * 10).ToString();
 			if (bTackSeal)
 			{
 				// Seal fields are truncated to whole 0.1 mm units before writing.
@@ -479,8 +479,8 @@ namespace CRM
 				str += "," + ((int)(SealInfo.offset.Y * 10)).ToString();
 				str += "," + ((int)(SealInfo.pitch.X * 10)).ToString();
 				str += "," + ((int)(SealInfo.pitch.Y * 10)).ToString();
-				str += "," + (SealInfo.num.X).ToString();
-				str += "," + (SealInfo.num.Y).ToString();
+				str += "," + SealInfo.num.X.ToString();
+				str += "," + SealInfo.num.Y.ToString();
 			}
 
 			BlockData.DataList.Add(str);
@@ -1214,9 +1214,9 @@ namespace CRM
 									);
 								// Corner resizes are rejected once either side would drop to 0.1
 								// mm or below. Side handles use a 1 mm minimum instead.
-								if ((ss.Width > (float)0.1))
+								if (ss.Width > (float)0.1)
 								{
-									if ((ss.Height > (float)0.1))
+									if (ss.Height > (float)0.1)
 									{
 										// The new corner comes from the size CheckSize returned
 										// rather than the raw pointer, so a ratio-locked object
@@ -1238,9 +1238,9 @@ namespace CRM
 									x - SelectObj.Position.Left,
 									SelectObj.Position.Bottom - y
 									);
-								if ((ss.Width > (float)0.1))
+								if (ss.Width > (float)0.1)
 								{
-									if ((ss.Height > (float)0.1))
+									if (ss.Height > (float)0.1)
 									{
 										x = SelectObj.Position.Left + ss.Width;
 										y = SelectObj.Position.Bottom - ss.Height;
@@ -1268,9 +1268,9 @@ namespace CRM
 									SelectObj.Position.Right - x,
 									y - SelectObj.Position.Top
 									);
-								if ((ss.Width > (float)0.1))
+								if (ss.Width > (float)0.1)
 								{
-									if ((ss.Height > (float)0.1))
+									if (ss.Height > (float)0.1)
 									{
 										x = SelectObj.Position.Right - ss.Width;
 										y = SelectObj.Position.Top + ss.Height;
@@ -1285,9 +1285,9 @@ namespace CRM
 									x - SelectObj.Position.Left,
 									y - SelectObj.Position.Top
 									);
-								if ((ss.Width > (float)0.1))
+								if (ss.Width > (float)0.1)
 								{
-									if ((ss.Height > (float)0.1))
+									if (ss.Height > (float)0.1)
 									{
 										x = SelectObj.Position.Left + ss.Width;
 										y = SelectObj.Position.Top + ss.Height;
