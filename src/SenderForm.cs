@@ -214,7 +214,7 @@ namespace CRM
 
             // A size that is not a number keeps the stored one.
             int fontSizeMax;
-            if (int.TryParse(this.comboBox_fontsize.Text.ToString(), out fontSizeMax))
+            if (int.TryParse(this.comboBox_fontsize.Text, out fontSizeMax))
             {
                 SelObj.FontSizeMax = fontSizeMax;
             }
