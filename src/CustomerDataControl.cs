@@ -842,7 +842,7 @@ namespace CRM
                 oForm.Activate();
                 oForm.Hide();
                 oForm.SetDefault(oForm.AxQRmakerAd);
-                oForm.AxQRmakerAd.ChkDigit = enumOnOff.enumOnOff_On;
+                oForm.AxQRmakerAd.ChkDigit = enumOnOff.mpbON;
                 oForm.AxQRmakerAd.ChrDisplay = enumChrDisplay.enumChrDisplay_Auto;
                 oForm.AxQRmakerAd.CellUnit = 2540;
                 oForm.AxQRmakerAd.CellPitch = 100;
@@ -850,7 +850,7 @@ namespace CRM
                 oForm.AxQRmakerAd.EccLevel = enumEccLevel.enumEccLevel_L7;
                 oForm.AxQRmakerAd.InputData = sent;
                 oForm.AxQRmakerAd.CellAdjust = (Int16)(0);
-                oForm.AxQRmakerAd.ModelNo = enumModelNo.enumModelNo_QR;
+                oForm.AxQRmakerAd.ModelNo = enumModelNo.mpbModel2;
                 oForm.AxQRmakerAd.Refresh();
 
                 try

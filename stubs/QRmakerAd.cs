@@ -10,8 +10,8 @@ using QRCoder;
 namespace QRMAKERADLib
 {
     public enum enumCodeType { mpbQRcode }
-    public enum enumModelNo { mpbModel2, enumModelNo_QR = mpbModel2 }
-    public enum enumOnOff { mpbOFF, mpbON, enumOnOff_On = mpbON }
+    public enum enumModelNo { mpbModel2 }
+    public enum enumOnOff { mpbOFF, mpbON }
     public enum enumChrDisplay { mpbBOTTOM, enumChrDisplay_Auto }
     // Same values as QRCoder's ECCLevel (L = 0, M = 1).
     public enum enumEccLevel { enumEccLevel_L7, mpbECC_M }
