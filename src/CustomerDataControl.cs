@@ -849,7 +849,7 @@ namespace CRM
                 oForm.AxQRmakerAd.QuietZone = 1;
                 oForm.AxQRmakerAd.EccLevel = enumEccLevel.enumEccLevel_L7;
                 oForm.AxQRmakerAd.InputData = sent;
-                oForm.AxQRmakerAd.CellAdjust = (Int16)(0);
+                oForm.AxQRmakerAd.CellAdjust = 0;
                 oForm.AxQRmakerAd.ModelNo = enumModelNo.mpbModel2;
                 oForm.AxQRmakerAd.Refresh();
 
@@ -893,7 +893,7 @@ namespace CRM
                 {
                     cell = 1;
                 }
-                Font font = new Font("ＭＳ Ｐゴシック", (float)(2 * cell));
+                Font font = new Font("ＭＳ Ｐゴシック", 2 * cell);
                 g.DrawString(ErrStr, font, brush, bounds, format);
                 font.Dispose();
                 brush.Dispose();
@@ -1063,7 +1063,7 @@ namespace CRM
             const char TAB = '\t';
             const char QUOTE = '"';
             const char COMMA = ',';
-            const char n = (char)'\n';
+            const char n = '\n';
 
             // There is one slot per DataTable column. A line with more fields than columns throws,
             // and ReadCsvToDt turns that into a false return.
