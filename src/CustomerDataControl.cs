@@ -542,8 +542,7 @@ namespace CRM
                 btn_DeleateHistory.Enabled = true;
                 // The Data column is hidden in the grid, and its text is shown in txt_Data
                 // instead. An empty (DBNull) one shows as empty.
-                string Data = dataGridView1.SelectedRows[0].Cells["Data"].Value as string;
-                txt_Data.Text = Data;
+                txt_Data.Text = dataGridView1.SelectedRows[0].Cells["Data"].Value as string;
             }
             else
             {
@@ -566,8 +565,7 @@ namespace CRM
             List<DataGridViewRow> deleteRow = new List<DataGridViewRow>();
             for (int i = 0; i <= dataGridView1.Rows.Count - 1; i++)
             {
-                int b = (int)dataGridView1.Rows[i].Cells["CustomerID"].Value;
-                if (b == delId)
+                if ((int)dataGridView1.Rows[i].Cells["CustomerID"].Value == delId)
                 {
                     deleteRow.Add(dataGridView1.Rows[i]);
                 }
