@@ -1061,7 +1061,7 @@ namespace CRM
             const char TAB = '\t';
             const char QUOTE = '"';
             const char COMMA = ',';
-            const char n = '\n';
+            const char LF = '\n';
 
             // There is one slot per DataTable column. A line with more fields than columns throws,
             // and ReadCsvToDt turns that into a false return.
@@ -1109,13 +1109,13 @@ namespace CRM
                     j++;
 
                     //区切りまで読み飛ばし
-                    while ((j < nText) && (csvText[j] != COMMA && csvText[j] != n)) j++;
+                    while ((j < nText) && (csvText[j] != COMMA && csvText[j] != LF)) j++;
                 }
                 else
                 {
                     //引用符なしケース
                     j = nIndex;
-                    while (j < nText && (csvText[j] != COMMA && csvText[j] != n)) j++;
+                    while (j < nText && (csvText[j] != COMMA && csvText[j] != LF)) j++;
 
                     strWord = csvText.Substring(nIndex, j - nIndex);
                     // TrimEnd also removes the CR of a CRLF line ending from the last unquoted
@@ -1126,7 +1126,7 @@ namespace CRM
                 nArray++;
 
                 //DataTableに値セット
-                if ((j >= nText) || (csvText[j] == n))
+                if ((j >= nText) || (csvText[j] == LF))
                 {
                     //*↓ヘッダ行はスキップ*
                     nRow++;
