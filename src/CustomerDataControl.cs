@@ -302,14 +302,14 @@ namespace CRM
                 }
 
                 // 取り込み先のファイル名
-                string HistoryID = MainForm.GetID();
+                string customerID = MainForm.GetID();
                 
                 // ファイル取り込み
-                File.Copy(dialog.FileName, ts.PICTUREBOX + Path.DirectorySeparatorChar + HistoryID, true);
+                File.Copy(dialog.FileName, ts.PICTUREBOX + Path.DirectorySeparatorChar + customerID, true);
 
                 // 画像の表示の設定
-                pic_Image.ImageLocation = ts.PICTUREBOX + Path.DirectorySeparatorChar + HistoryID;
-                pic_Image.Tag = HistoryID;
+                pic_Image.ImageLocation = ts.PICTUREBOX + Path.DirectorySeparatorChar + customerID;
+                pic_Image.Tag = customerID;
 
             }
             // The data is saved even when the dialog is cancelled.
