@@ -547,7 +547,7 @@ namespace CRM
             this.dtp_Birthday.Name = "dtp_Birthday";
             this.dtp_Birthday.Size = new System.Drawing.Size(128, 19);
             this.dtp_Birthday.TabIndex = 5;
-            this.dtp_Birthday.ValueChanged += new System.EventHandler(this.txt_Birthday_Leave);
+            this.dtp_Birthday.ValueChanged += new System.EventHandler(this.dtp_Birthday_ValueChanged);
             this.dtp_Birthday.Leave += new System.EventHandler(this.Item_Leave);
             this.dtp_Birthday.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Item_KeyDown);
             // 

@@ -254,10 +254,9 @@ namespace CRM
 
         #region その他の情報（生年月日より年齢を計算して表示する）
         /// <summary>
-        /// This is wired to dtp_Birthday.ValueChanged, so it also runs when SetData assigns the
-        /// birthday.
+        /// This also runs when SetData assigns the birthday.
         /// </summary>
-        private void txt_Birthday_Leave(object sender, EventArgs e)
+        private void dtp_Birthday_ValueChanged(object sender, EventArgs e)
         {
             try
             {
