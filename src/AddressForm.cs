@@ -1827,42 +1827,42 @@ namespace CRM
 			}
 		}
 
-		private void AddTextWithCR(ref string text1, string text2)
+		private void AddTextWithCR(ref string text, string piece)
 		{
-			// The first piece gets no line break before it. text1 must not be null.
-			if (text1 != "")
+			// The first piece gets no line break before it. text must not be null.
+			if (text != "")
 			{
-				text1 += "\r\n";
+				text += "\r\n";
 			}
-			text1 += text2;
+			text += piece;
 		}
 
-		private bool AddName(ref string text1, DataRow row, string name, string Honorifics)
+		private bool AddName(ref string text, DataRow row, string name, string Honorifics)
 		{
 			if (row[name] != DBNull.Value)
 			{
-				string t1 = (string)row[name];
+				string fullName = (string)row[name];
 
-				if (t1 != "")
+				if (fullName != "")
 				{
-					string t2 = "";
+					string honorific = "";
 					if (row[Honorifics] != DBNull.Value)
 					{
-						t2 = (string)row[Honorifics];
+						honorific = (string)row[Honorifics];
 					}
-					if (t2 == "")
+					if (honorific == "")
 					{
-						t1 = t1 + " 様";
+						fullName = fullName + " 様";
 					}
 					else
 					{
-						t1 = t1 + " " + t2;
+						fullName = fullName + " " + honorific;
 					}
-					if (text1 != "")
+					if (text != "")
 					{
-						text1 += "\r\n";
+						text += "\r\n";
 					}
-					text1 += t1;
+					text += fullName;
 
 					return true;
 				}
@@ -1874,26 +1874,26 @@ namespace CRM
 		{
 			if (row[check] != DBNull.Value)
 			{
-				bool t1 = (bool)row[check];
-				if (t1)
+				bool print = (bool)row[check];
+				if (print)
 				{
 					if (row[name] != DBNull.Value)
 					{
-						string t2 = (string)row[name];
-						if (t2 != "")
+						string fullName = (string)row[name];
+						if (fullName != "")
 						{
-							string t3 = "";
+							string honorific = "";
 							if (row[Honorifics] != DBNull.Value)
 							{
-								t3 = (string)row[Honorifics];
+								honorific = (string)row[Honorifics];
 							}
-							if (t3 == "")
+							if (honorific == "")
 							{
-								t2 = t2 + " 様";
+								fullName = fullName + " 様";
 							}
 							else
 							{
-								t2 = t2 + " " + t3;
+								fullName = fullName + " " + honorific;
 							}
 
 							// The list is created on the first joint name, so null means the
@@ -1902,7 +1902,7 @@ namespace CRM
 							{
 								JointNames = new List<string>();
 							}
-							JointNames.Add(t2);
+							JointNames.Add(fullName);
 
 							return true;
 						}
